@@ -1,0 +1,171 @@
+using System;
+using System.Windows.Forms;
+using System.Data.OleDb;
+using Telnorel.EnhancedControls;
+
+namespace Telnorel
+{
+    public partial class b4p
+    {
+        private string __main_cnnt(){
+            string charIndex = "";
+            string keyText = "";
+            string rowForStar = "";
+            string rowForSlash = "";
+            string rowForAngle = "";
+            string rowForFilter = "";
+            string tanText = "";
+            string radText = "";
+            string ipSevenScaled = "";
+            string ipSeven = "";
+            string quotient = "";
+            string position = "";
+            string keyRow = "";
+            string ipSix = "";
+            double lastFirst = default(double), counterFirst = default(double), lastMkk = default(double), counterMkk = default(double), lastKey = default(double), counterKey = default(double);
+            string zqCase;
+            double lastCtt = default(double), counterCtt = default(double);
+            bool checkCtt;
+            string result;
+            try { 
+                charIndex = "1";
+                lastFirst = var__main_nl == "" ? 0 : double.Parse( var__main_nl, cul );
+                counterFirst = charIndex == "" ? 0 : double.Parse( charIndex, cul );
+                // Positions run from 1 to nl inclusive. SubString is given position - 1 because it
+                // counts from 0.
+                while( counterFirst <= lastFirst ){
+                    keyText = var__main_kc[ (int)(var__main_z1 == "" ? 0 : double.Parse( var__main_z1, cul ) )];
+                    // Each character of key row z1 is copied into ck at its 1-based position, and
+                    // vn is set to "1" at that position.
+                    var__main_ck[ (int)(charIndex == "" ? 0 : double.Parse( charIndex, cul ) )] = Other.SubString( keyText ?? "", (int)((charIndex == "" ? 0 : double.Parse( charIndex, cul ))-1), 1 );
+                    var__main_vn[ (int)(charIndex == "" ? 0 : double.Parse( charIndex, cul ) )] = "1";
+                    counterFirst = counterFirst + 1; charIndex = counterFirst.ToString(cul );
+                }
+                __main_label1.Visible = bool.Parse("false".ToLower(cul));
+                __main_radiobtn1.Visible = bool.Parse("false".ToLower(cul));
+                __main_label2.Visible = bool.Parse("false".ToLower(cul));
+                __main_label3.Visible = bool.Parse("false".ToLower(cul));
+                __main_label5.Visible = bool.Parse("false".ToLower(cul));
+                __main_label7.Visible = bool.Parse("false".ToLower(cul));
+                // These prefixes of vid have lengths 16, 2, 6, 3, 5, 15, 4 and 1.
+                var__main_h0 = Other.SubString( var__main_vid, 0, 16);
+                var__main_h1 = Other.SubString( var__main_vid, 0, 2);
+                var__main_h2 = Other.SubString( var__main_vid, 0, 6);
+                var__main_h3 = Other.SubString( var__main_vid, 0, 3);
+                var__main_h4 = Other.SubString( var__main_vid, 0, 5);
+                var__main_h5 = Other.SubString( var__main_vid, 0, 15);
+                var__main_h6 = Other.SubString( var__main_vid, 0, 4);
+                var__main_d3 = Other.SubString( var__main_vid, 0, 1);
+                var__main_d4 = "9";
+                rowForStar = var__main_bdd[ (int)(var__main_crr == "" ? 0 : double.Parse( var__main_crr, cul ) )];
+                // gg1 is the position just before the first '*'. If the row has no '*', IndexOf
+                // gives -1 and gg1 becomes -2.
+                var__main_gg1 = ((rowForStar ?? "").IndexOf(@"*", 0)-1).ToString(cul);
+                rowForSlash = var__main_bdd[ (int)(var__main_crr == "" ? 0 : double.Parse( var__main_crr, cul ) )];
+                // gg2 is the position of the first '/'. The angle is the text before it, and the
+                // filter is the text after it up to the '*'.
+                var__main_gg2 = ((rowForSlash ?? "").IndexOf(@"/", 0)).ToString(cul);
+                rowForAngle = var__main_bdd[ (int)(var__main_crr == "" ? 0 : double.Parse( var__main_crr, cul ) )];
+                var__main_ang = Other.SubString( rowForAngle ?? "", 0, (int)(var__main_gg2 == "" ? 0 : double.Parse( var__main_gg2, cul ) ));
+                rowForFilter = var__main_bdd[ (int)(var__main_crr == "" ? 0 : double.Parse( var__main_crr, cul ) )];
+                // The length gg1 - gg2 covers the characters from just after '/' to just before
+                // '*'. For example, in "30/12.5*x", '/' is at 2 and '*' is at 7, so gg1 = 6, the
+                // length is 4 and flt is "12.5".
+                var__main_flt = Other.SubString( rowForFilter ?? "", (int)((var__main_gg2 == "" ? 0 : double.Parse( var__main_gg2, cul ))+1), (int)((var__main_gg1 == "" ? 0 : double.Parse( var__main_gg1, cul ))-(var__main_gg2 == "" ? 0 : double.Parse( var__main_gg2, cul ))) );
+                // This converts degrees to radians. For example, 90 becomes about 1.5708.
+                radText = ((var__main_ang == "" ? 0 : double.Parse( var__main_ang, cul ))*3.14159265/180).ToString(cul);
+                // This is the tangent of half the angle. For 90 degrees it is tan(0.7854), about
+                // 1.
+                tanText = Math.Tan( (radText == "" ? 0 : double.Parse( radText, cul ))/2 ).ToString(cul);
+                ipSeven = var__main_ip[ 7 ];
+                ipSevenScaled = ((ipSeven == null ? 0 : double.Parse( ipSeven == "" ? "0" : ipSeven, cul ))*(10*new DDouble( 3))).ToString(cul);
+                ipSix = var__main_ip[ 6 ];
+                // Subtract 0.675 times the filter value from ip[6], then divide by the half-angle
+                // tangent. For example, (10 - 4*0.675) / 1 = 7.3.
+                quotient = (((ipSix == null ? 0 : double.Parse( ipSix == "" ? "0" : ipSix, cul ))-(var__main_flt == "" ? 0 : double.Parse( var__main_flt, cul ))*0.675)/(tanText == "" ? 0 : double.Parse( tanText, cul ))).ToString(cul);
+                // This uses the same 10*DDouble(3) factor that scaled ip[7], so numerator and
+                // divisor are scaled alike.
+                quotient = ((quotient == "" ? 0 : double.Parse( quotient, cul ))*(10*new DDouble( 3))).ToString(cul);
+                // Floor keeps only whole units. With the example 7.3 and ip[7] = 2 under the same
+                // factor, mcc is 3. An empty or null ip entry counts as 0.
+                var__main_mcc = Math.Floor((double)((quotient == "" ? 0 : double.Parse( quotient, cul ))/(ipSevenScaled == "" ? 0 : double.Parse( ipSevenScaled, cul )))).ToString(cul);
+                var__main_er1 = "1";
+                position = "1";
+                lastMkk = var__main_nl == "" ? 0 : double.Parse( var__main_nl, cul );
+                counterMkk = position == "" ? 0 : double.Parse( position, cul );
+                // Each character of mkk must appear in dpth, otherwise the result becomes "2".
+                while( counterMkk <= lastMkk ){
+                    var__main_er2 = Other.SubString( var__main_mkk, (int)((position == "" ? 0 : double.Parse( position, cul ))-1), 1 );
+                    var__main_er3 = (var__main_dpth.IndexOf(var__main_er2, 0)).ToString(cul);
+                    if( LCompareEqual(var__main_er3 , (-1).ToString(cul) ) ){
+                        var__main_er1 = "2";
+                    }
+                    counterMkk = counterMkk + 1; position = counterMkk.ToString(cul );
+                }
+                position = "1";
+                lastKey = var__main_nl == "" ? 0 : double.Parse( var__main_nl, cul );
+                counterKey = position == "" ? 0 : double.Parse( position, cul );
+                // The same check runs on key row z1 and gives "3" when a character is not found.
+                while( counterKey <= lastKey ){
+                    keyRow = var__main_kc[ (int)(var__main_z1 == "" ? 0 : double.Parse( var__main_z1, cul ) )];
+                    var__main_er2 = Other.SubString( keyRow ?? "", (int)((position == "" ? 0 : double.Parse( position, cul ))-1), 1 );
+                    var__main_er3 = (var__main_dpth.IndexOf(var__main_er2, 0)).ToString(cul);
+                    if( LCompareEqual(var__main_er3 , (-1).ToString(cul) ) ){
+                        var__main_er1 = "3";
+                    }
+                    counterKey = counterKey + 1; position = counterKey.ToString(cul );
+                }
+                zqCase = var__main_zq;
+                checkCtt = false;
+                // This loop runs at most twice. An empty zq is retried as "0", which is not in the
+                // list, so only the listed codes turn on the ctt check.
+                while( true ){
+                    if(zqCase == "2" || zqCase == "3" || zqCase == "5" || zqCase == "6" || zqCase == "7" || zqCase == "9" || zqCase == "10" || zqCase == "11" || zqCase == "12" || zqCase == "17" || zqCase == "18" || zqCase == "21" || zqCase == "22" || zqCase == "27" || zqCase == "30" || zqCase == "31" || zqCase == "46" || zqCase == "47" || zqCase == "56" || zqCase == "57" || zqCase == "60" || zqCase == "61" || zqCase == "64" || zqCase == "65" || zqCase == "67" || zqCase == "76" || zqCase == "77" || zqCase == "82" || zqCase == "83" || zqCase == "86" || zqCase == "87" || zqCase == "89" || zqCase == "91" ){
+                        checkCtt = true;
+                        break;
+                    }
+                    if( zqCase != "" ) break;
+                    zqCase = "0";
+                }
+                if( checkCtt ){
+                    position = "1";
+                    lastCtt = var__main_nl == "" ? 0 : double.Parse( var__main_nl, cul );
+                    counterCtt = position == "" ? 0 : double.Parse( position, cul );
+                    while( counterCtt <= lastCtt ){
+                        var__main_er2 = Other.SubString( var__main_ctt, (int)((position == "" ? 0 : double.Parse( position, cul ))-1), 1 );
+                        var__main_er3 = (var__main_dpth.IndexOf(var__main_er2, 0)).ToString(cul);
+                        if( LCompareEqual(var__main_er3 , (-1).ToString(cul) ) ){
+                            var__main_er1 = "4";
+                        }
+                        counterCtt = counterCtt + 1; position = counterCtt.ToString(cul );
+                    }
+                }
+                // Later checks overwrite er1, so the order of the loops sets priority: a bad ctt
+                // character ("4") wins over a bad key row character ("3"), which wins over a bad
+                // mkk character ("2"). "1" opens the start screen only when every check passed.
+                switch( var__main_er1 ){
+                    case "1":
+                        __main_strt();
+                        break;
+                    case "2":
+                        __main_ful1();
+                        break;
+                    case "3":
+                        __main_ful2();
+                        break;
+                    case "4":
+                        __main_ful3();
+                        break;
+                }
+                result = "";
+            } 
+            catch (Exception ex) { 
+                // On any exception the error is shown and no screen is opened, because the switch
+                // is skipped.
+                ShowError(ex, "_main_cnnt");
+                result = "";
+            } 
+            return result;
+        }
+    }
+}
