@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using Telnorel.Converter;
-using Telnorel.Functions;
 using Telnorel.EnhancedControls;
 
 namespace Telnorel

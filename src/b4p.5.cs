@@ -258,19 +258,14 @@ return "";
 }
 }
 /// <summary>
-/// Warns about a cut length that does not match the pin count. It then empties the table, commits
-/// the empty state, drops its first column and rebuilds through pinz.
+/// Warns about a cut length that does not match the pin count. It then reopens the pin-count
+/// window through pinz.
 /// </summary>
 string __main_toomny()
 {
 try
 {
 ((int)MessageBox.Show("key cut length not equal to "+var__main_nl, "", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1)).ToString(cul);
-__main_table1.dataTable.Clear();
-__main_table1.dataTable.AcceptChanges();
-// Removes the column by the mapping name of the first grid column style. This needs at least one
-// table style with at least one column.
-__main_table1.RemoveCol(__main_table1.TableStyles[0].GridColumnStyles[0].MappingName);
 __main_pinz();
 return "";
 }

@@ -11,6 +11,9 @@ public partial class b4p {
 /// </summary>
 public System.Drawing.Color transColor=System.Drawing.Color.Violet;
 public System.Drawing.SolidBrush foreBrush=new System.Drawing.SolidBrush(System.Drawing.Color.Violet);
+public static System.Globalization.CultureInfo cul=System.Globalization.CultureInfo.InvariantCulture;
+public delegate string del0();
+public delegate string del2(string colName,string row);
 public Hashtable htSubs=new Hashtable();
 public CHtControls htControls=new CHtControls();
 public System.Text.ASCIIEncoding ae=new System.Text.ASCIIEncoding();
