@@ -258,6 +258,7 @@ namespace Telnorel.EnhancedControls
         private b4p program;
         public string name;
         public DataTable dataTable;
+        private b4p.del2 selectionChanged;
 
         public CEnhancedTable(b4p program, string name)
         {
@@ -319,20 +320,25 @@ namespace Telnorel.EnhancedControls
         /// number when the user selects a row with the mouse or the keys.</summary>
         public void AddEvents()
         {
-            b4p.del2 sub = program.htSubs[name + "_selectionchanged"] as b4p.del2;
-            if (sub == null)
+            selectionChanged = program.htSubs[name + "_selectionchanged"] as b4p.del2;
+            if (selectionChanged == null)
                 return;
             MouseUp += delegate(object sender, MouseEventArgs e)
             {
                 HitTestInfo hit = HitTest(e.X, e.Y);
                 if (hit.Row >= 0)
-                    sub(TableStyles[0].GridColumnStyles[Math.Max(hit.Column, 0)].MappingName, hit.Row.ToString(b4p.cul));
+                    selectionChanged(TableStyles[0].GridColumnStyles[Math.Max(hit.Column, 0)].MappingName, hit.Row.ToString(b4p.cul));
             };
-            KeyUp += delegate(object sender, KeyEventArgs e)
-            {
-                if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Enter)
-                    sub(TableStyles[0].GridColumnStyles[CurrentCell.ColumnNumber].MappingName, CurrentRowIndex.ToString(b4p.cul));
-            };
+        }
+
+        /// <summary>The keys reach the grid through the cell's edit box, as a preview.</summary>
+        protected override bool ProcessKeyPreview(ref Message m)
+        {
+            Keys key = (Keys)(int)m.WParam & Keys.KeyCode;
+            const int keyUp = 0x101;
+            if (m.Msg == keyUp && selectionChanged != null && (key == Keys.Up || key == Keys.Down || key == Keys.Enter))
+                selectionChanged(TableStyles[0].GridColumnStyles[CurrentCell.ColumnNumber].MappingName, CurrentRowIndex.ToString(b4p.cul));
+            return base.ProcessKeyPreview(ref m);
         }
 
         public void AddRunTimeEvent(string eventName, string subName)
