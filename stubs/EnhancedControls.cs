@@ -54,7 +54,7 @@ namespace Telnorel.EnhancedControls
         }
     }
 
-    public class CEnhancedForm : Form, IEnhancedControl
+    public class CEnhancedForm : Form
     {
         private b4p program;
         public string name;
@@ -90,11 +90,6 @@ namespace Telnorel.EnhancedControls
                 FormClosing += delegate { sub(); };
         }
 
-        public void AddRunTimeEvent(string eventName, string subName)
-        {
-            program.CEnhancedObject.AddRunTimeEvent(this, name, eventName, subName);
-        }
-
         /// <summary>Shows the form in front; the first form shown is the main form.</summary>
         public void show()
         {
@@ -114,19 +109,16 @@ namespace Telnorel.EnhancedControls
         }
     }
 
-    public class CEnhancedLabel : Label, IEnhancedControl
+    public class CEnhancedLabel : Label
     {
-        private b4p program;
         public string name;
 
         public CEnhancedLabel(b4p program)
         {
-            this.program = program;
         }
 
         public bool MyEnabled
         {
-            get { return Enabled; }
             set { Enabled = value; }
         }
 
@@ -138,14 +130,9 @@ namespace Telnorel.EnhancedControls
                     BackColor = Color.Transparent;
             }
         }
-
-        public void AddRunTimeEvent(string eventName, string subName)
-        {
-            program.CEnhancedObject.AddRunTimeEvent(this, name, eventName, subName);
-        }
     }
 
-    public class CEnhancedTextBox : TextBox, IEnhancedControl
+    public class CEnhancedTextBox : TextBox
     {
         private b4p program;
         public string name;
@@ -157,7 +144,6 @@ namespace Telnorel.EnhancedControls
 
         public bool multiline
         {
-            get { return Multiline; }
             set { Multiline = value; }
         }
 
@@ -167,14 +153,9 @@ namespace Telnorel.EnhancedControls
             if (sub != null)
                 Click += delegate { sub(); };
         }
-
-        public void AddRunTimeEvent(string eventName, string subName)
-        {
-            program.CEnhancedObject.AddRunTimeEvent(this, name, eventName, subName);
-        }
     }
 
-    public class CEnhancedRadioBtn : RadioButton, IEnhancedControl
+    public class CEnhancedRadioBtn : RadioButton
     {
         private b4p program;
         public string name;
@@ -190,14 +171,9 @@ namespace Telnorel.EnhancedControls
             if (sub != null)
                 Click += delegate { sub(); };
         }
-
-        public void AddRunTimeEvent(string eventName, string subName)
-        {
-            program.CEnhancedObject.AddRunTimeEvent(this, name, eventName, subName);
-        }
     }
 
-    public class CEnhancedPanel : Panel, IEnhancedControl
+    public class CEnhancedPanel : Panel
     {
         private b4p program;
         public string name;
@@ -213,14 +189,9 @@ namespace Telnorel.EnhancedControls
             if (sub != null)
                 Click += delegate { sub(); };
         }
-
-        public void AddRunTimeEvent(string eventName, string subName)
-        {
-            program.CEnhancedObject.AddRunTimeEvent(this, name, eventName, subName);
-        }
     }
 
-    public class CEnhancedMenu : MenuItem, IEnhancedControl
+    public class CEnhancedMenu : MenuItem
     {
         private b4p program;
         public string name;
@@ -245,15 +216,10 @@ namespace Telnorel.EnhancedControls
             if (sub != null)
                 Click += delegate { sub(); };
         }
-
-        public void AddRunTimeEvent(string eventName, string subName)
-        {
-            program.CEnhancedObject.AddRunTimeEvent(this, name, eventName, subName);
-        }
     }
 
     /// <summary>A DataGrid over dataTable, with one table style from the start.</summary>
-    public class CEnhancedTable : DataGrid, IEnhancedControl
+    public class CEnhancedTable : DataGrid
     {
         private b4p program;
         public string name;
@@ -274,7 +240,6 @@ namespace Telnorel.EnhancedControls
 
         public Color propColor
         {
-            get { return BackgroundColor; }
             set
             {
                 BackgroundColor = value;
@@ -339,11 +304,6 @@ namespace Telnorel.EnhancedControls
             if (m.Msg == keyUp && selectionChanged != null && (key == Keys.Up || key == Keys.Down || key == Keys.Enter))
                 selectionChanged(TableStyles[0].GridColumnStyles[CurrentCell.ColumnNumber].MappingName, CurrentRowIndex.ToString(b4p.cul));
             return base.ProcessKeyPreview(ref m);
-        }
-
-        public void AddRunTimeEvent(string eventName, string subName)
-        {
-            program.CEnhancedObject.AddRunTimeEvent(this, name, eventName, subName);
         }
     }
 }
