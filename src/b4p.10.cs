@@ -2378,10 +2378,9 @@ __main_label2.Visible = true;
 __main_label2.Transparent = false;__main_label2.Font = new Font(__main_label2.Font.Name,10,__main_label2.Font.Style);
 __main_form1.Controls.Add(__main_label2);
 htControls.Add("__main_label2",__main_label2);
-// label1 is at Left 445, away from the other key-cut labels, which end around Left 405.
 __main_label1 = new CEnhancedLabel(this);
 __main_label1.name = "__main_label1";
-__main_label1.Left = 445;
+__main_label1.Left = 225;
 __main_label1.Top = 97;
 __main_label1.Width = 182;
 __main_label1.Height = 25;
