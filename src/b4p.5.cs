@@ -354,7 +354,11 @@ break;
 }
 // Hides the change and control rows, then restarts at master-key entry.
 __main_label2.Visible=bool.Parse("false".ToLower(cul));
+__main_radiobtn2.Visible=bool.Parse("false".ToLower(cul));
+__main_textbox2.Visible=bool.Parse("false".ToLower(cul));
 __main_label3.Visible=bool.Parse("false".ToLower(cul));
+__main_radiobtn3.Visible=bool.Parse("false".ToLower(cul));
+__main_textbox3.Visible=bool.Parse("false".ToLower(cul));
 __main_label5.Visible=bool.Parse("false".ToLower(cul));
 __main_ful10();
 return "";
