@@ -262,8 +262,8 @@ __main_form3.close();
             var__main_last = var__main_a;
             var__main_a = var__main_e + 1;
             }
-            // The first comma search from last skips the rest of that field. Three fields are then
-            // passed over, and the one after them becomes crr.
+            // The first comma search from last skips the rest of that field. Two fields are then
+            // passed over, and the third, the bdd row number, becomes crr.
             var__main_e = var__main_wq.IndexOf(",", var__main_last);
             var__main_a = var__main_e + 1;
             var__main_e = var__main_wq.IndexOf(",", var__main_a);
