@@ -39,18 +39,15 @@ namespace Telnorel.EnhancedControls
             return null;
         }
 
-        /// <summary>Joins the target's event (an EventHandler event) to the routine subName.</summary>
+        /// <summary>Joins the target's event (an EventHandler event) to the routine subName, where
+        /// one is registered.</summary>
         public void AddRunTimeEvent(object target, string name, string eventName, string subName)
         {
+            b4p.del0 sub = program.htSubs[subName] as b4p.del0;
+            if (sub == null)
+                return;
             EventInfo ev = target.GetType().GetEvent(eventName, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
-            b4p.del0 sub = (b4p.del0)program.htSubs[subName];
             ev.AddEventHandler(target, new EventHandler(delegate { sub(); }));
-        }
-
-        /// <summary>The routine registered under key, or null where none is.</summary>
-        internal static b4p.del0 Sub(b4p program, string key)
-        {
-            return program.htSubs[key] as b4p.del0;
         }
     }
 
@@ -85,7 +82,7 @@ namespace Telnorel.EnhancedControls
 
         public void AddEvents()
         {
-            b4p.del0 sub = CEnhancedObject.Sub(program, name + "_close");
+            b4p.del0 sub = program.htSubs[name + "_close"] as b4p.del0;
             if (sub != null)
                 FormClosing += delegate { sub(); };
         }
@@ -149,9 +146,7 @@ namespace Telnorel.EnhancedControls
 
         public void AddEvents()
         {
-            b4p.del0 sub = CEnhancedObject.Sub(program, name + "_click");
-            if (sub != null)
-                Click += delegate { sub(); };
+            program.CEnhancedObject.AddRunTimeEvent(this, name, "Click", name + "_click");
         }
     }
 
@@ -167,9 +162,7 @@ namespace Telnorel.EnhancedControls
 
         public void AddEvents()
         {
-            b4p.del0 sub = CEnhancedObject.Sub(program, name + "_click");
-            if (sub != null)
-                Click += delegate { sub(); };
+            program.CEnhancedObject.AddRunTimeEvent(this, name, "Click", name + "_click");
         }
     }
 
@@ -185,9 +178,7 @@ namespace Telnorel.EnhancedControls
 
         public void AddEvents()
         {
-            b4p.del0 sub = CEnhancedObject.Sub(program, name + "_click");
-            if (sub != null)
-                Click += delegate { sub(); };
+            program.CEnhancedObject.AddRunTimeEvent(this, name, "Click", name + "_click");
         }
     }
 
@@ -212,9 +203,7 @@ namespace Telnorel.EnhancedControls
 
         public void AddEvents()
         {
-            b4p.del0 sub = CEnhancedObject.Sub(program, name + "_click");
-            if (sub != null)
-                Click += delegate { sub(); };
+            program.CEnhancedObject.AddRunTimeEvent(this, name, "Click", name + "_click");
         }
     }
 
