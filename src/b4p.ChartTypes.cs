@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Telnorel;
-using Telnorel.EnhancedControls;
 
 namespace Telnorel
 {

@@ -1,8 +1,4 @@
-using System;
 using System.Drawing;
-using System.Windows.Forms;
-using System.Data.OleDb;
-using System.Data.SqlClient;
 using Telnorel.EnhancedControls;
 
 namespace Telnorel

@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Telnorel;
-using RichTextBoxDesktop;
-using Telnorel.EnhancedControls;
 
-using System.Runtime.InteropServices;
 namespace Telnorel
 {
 public partial class b4p : Form

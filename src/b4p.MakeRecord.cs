@@ -1,9 +1,4 @@
-using Telnorel.EnhancedControls;
 using System;
-using System.IO.Ports;
-using System.Media;
-using System.Net.NetworkInformation;
-using System.Windows.Forms;
 
 namespace Telnorel {
     public partial class b4p {

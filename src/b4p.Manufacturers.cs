@@ -1,6 +1,5 @@
 namespace Telnorel
 {
-    using System;
     public partial class b4p
     {
         /// <summary>

@@ -1,8 +1,6 @@
 namespace Telnorel
 {
 	using System;
-	using System.Windows.Forms;
-
 
 	public partial class b4p
 	{

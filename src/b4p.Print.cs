@@ -1,9 +1,4 @@
-using Telnorel.EnhancedControls;
 using System;
-using System.Windows.Forms;
-using System.Xml.Serialization;
-using Telnorel;
-using RichTextBoxDesktop;
 
 namespace Telnorel{
     public partial class b4p{

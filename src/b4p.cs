@@ -1,6 +1,5 @@
 namespace Telnorel {
 	using System;
-	using Telnorel;
 	using Telnorel.EnhancedControls;
 	using System.Collections;
 	using System.Threading;
