@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace Telnorel
 {
-public partial class b4p : Form
+public partial class b4p
 {
 /// <summary>
 /// Lays out one row per pin. For two-step systems it derives alternative change keys from the
