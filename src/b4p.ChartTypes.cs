@@ -174,7 +174,7 @@ private string __main_sngl0()
 {
 try
 {
-((int)MessageBox.Show("incorrect amount of cuts", "", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1)).ToString(cul);
+MessageBox.Show("incorrect amount of cuts", "", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 __main_sngl10();
 return "";
 }

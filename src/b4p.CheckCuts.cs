@@ -85,7 +85,7 @@ namespace Telnorel
                 quotient = ((quotient == "" ? 0 : double.Parse( quotient, cul ))*(10*new DDouble( 3))).ToString(cul);
                 // Floor keeps only whole units. With the example 7.3 and ip[7] = 2 under the same
                 // factor, mcc is 3. An empty or null ip entry counts as 0.
-                var__main_mcc = Math.Floor((double)((quotient == "" ? 0 : double.Parse( quotient, cul ))/(ipSevenScaled == "" ? 0 : double.Parse( ipSevenScaled, cul )))).ToString(cul);
+                var__main_mcc = Math.Floor(((quotient == "" ? 0 : double.Parse( quotient, cul ))/(ipSevenScaled == "" ? 0 : double.Parse( ipSevenScaled, cul )))).ToString(cul);
                 var__main_er1 = "1";
                 position = "1";
                 lastMkk = var__main_nl == "" ? 0 : double.Parse( var__main_nl, cul );

@@ -120,7 +120,7 @@ do
 _main_ct=((_main_ct==""?0d:double.Parse(_main_ct,cul))+1).ToString(cul);
 // Arrays are indexed from 1, so position ct reads character ct-1 of the master key. Index 0 of kc
 // is kept for the master key itself.
-var__main_ma[(int)(_main_ct==""?0d:double.Parse(_main_ct,cul))]=this.Other.SubString(var__main_mkk,(int) ((_main_ct==""?0d:double.Parse(_main_ct,cul))-1),(int) 1);
+var__main_ma[(int)(_main_ct==""?0d:double.Parse(_main_ct,cul))]=this.Other.SubString(var__main_mkk,(int) ((_main_ct==""?0d:double.Parse(_main_ct,cul))-1),1);
 _main_ub=_main_ke;
 var__main_kb[(int)(_main_ct==""?0d:double.Parse(_main_ct,cul))]="";
 _main_kt="0";
@@ -135,7 +135,7 @@ _main_ub=_main_kn;
 do
 {
 _main_kt=((_main_kt==""?0d:double.Parse(_main_kt,cul))+1).ToString(cul);
-_main_keycutuk=this.Other.SubString(_main_ub,(int) ((_main_kt==""?0d:double.Parse(_main_kt,cul))-1),(int) 1);
+_main_keycutuk=this.Other.SubString(_main_ub,(int) ((_main_kt==""?0d:double.Parse(_main_kt,cul))-1),1);
 if(!CompareEqual(_main_keycutuk,((_main_ou=var__main_ma[(int)(_main_ct==""?0d:double.Parse(_main_ct,cul))])!=null ? _main_ou : "")))
 {
 var__main_kb[(int)(_main_ct==""?0d:double.Parse(_main_ct,cul))]=var__main_kb[(int)(_main_ct==""?0d:double.Parse(_main_ct,cul))]+_main_keycutuk;
@@ -191,7 +191,7 @@ var__main_kc[(int)(_main_ct==""?0d:double.Parse(_main_ct,cul))]="";
 do
 {
 _main_kt=((_main_kt==""?0d:double.Parse(_main_kt,cul))+1).ToString(cul);
-var__main_kc[(int)(_main_ct==""?0d:double.Parse(_main_ct,cul))]=((_main_ac=var__main_kc[(int)(_main_ct==""?0d:double.Parse(_main_ct,cul))])!=null ? _main_ac : "")+this.Other.SubString(((_main_ad=var__main_kb[(int)(_main_kt==""?0d:double.Parse(_main_kt,cul))])!=null ? _main_ad : ""),(int) ((_main_ct==""?0d:double.Parse(_main_ct,cul))-1),(int) 1);
+var__main_kc[(int)(_main_ct==""?0d:double.Parse(_main_ct,cul))]=((_main_ac=var__main_kc[(int)(_main_ct==""?0d:double.Parse(_main_ct,cul))])!=null ? _main_ac : "")+this.Other.SubString(((_main_ad=var__main_kb[(int)(_main_kt==""?0d:double.Parse(_main_kt,cul))])!=null ? _main_ad : ""),(int) ((_main_ct==""?0d:double.Parse(_main_ct,cul))-1),1);
 }
 while(	 (_main_kt==""?0d:double.Parse(_main_kt,cul))<(var__main_nl==""?0d:double.Parse(var__main_nl,cul)));
 }
@@ -204,7 +204,7 @@ _main_ct="0";
 do
 {
 _main_ct=((_main_ct==""?0d:double.Parse(_main_ct,cul))+1).ToString(cul);
-var__main_ma[(int)(_main_ct==""?0d:double.Parse(_main_ct,cul))]=this.Other.SubString(var__main_mkk,(int) ((_main_ct==""?0d:double.Parse(_main_ct,cul))-1),(int) 1);
+var__main_ma[(int)(_main_ct==""?0d:double.Parse(_main_ct,cul))]=this.Other.SubString(var__main_mkk,(int) ((_main_ct==""?0d:double.Parse(_main_ct,cul))-1),1);
 switch(_main_ct)
 {
 case "1":
@@ -261,7 +261,7 @@ string __main_toomny()
 {
 try
 {
-((int)MessageBox.Show("key cut length not equal to "+var__main_nl, "", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1)).ToString(cul);
+MessageBox.Show("key cut length not equal to "+var__main_nl, "", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 __main_pinz();
 return "";
 }
@@ -372,7 +372,7 @@ string __main_ful0()
 {
 try
 {
-((int)MessageBox.Show("incorrect amount of cuts", "", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1)).ToString(cul);
+MessageBox.Show("incorrect amount of cuts", "", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 __main_ful10();
 return "";
 }
@@ -390,7 +390,7 @@ string __main_ful1()
 {
 try
 {
-((int)MessageBox.Show("TMK cuts "+var__main_mkk+" exceed allowable cut numbers of "+var__main_dpth, "", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1)).ToString(cul);
+MessageBox.Show("TMK cuts "+var__main_mkk+" exceed allowable cut numbers of "+var__main_dpth, "", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 __main_label2.Visible=bool.Parse("false".ToLower(cul));
 __main_radiobtn2.Visible=bool.Parse("false".ToLower(cul));
 __main_textbox2.Visible=bool.Parse("false".ToLower(cul));
@@ -411,7 +411,7 @@ string __main_ful2()
 string _main_ad="";
 try
 {
-((int)MessageBox.Show("Change key cuts "+((_main_ad=var__main_kc[1])!=null ? _main_ad : "")+" exceed allowable cut numbers of "+var__main_dpth, "", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1)).ToString(cul);
+MessageBox.Show("Change key cuts "+((_main_ad=var__main_kc[1])!=null ? _main_ad : "")+" exceed allowable cut numbers of "+var__main_dpth, "", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 __main_label2.Visible=bool.Parse("false".ToLower(cul));
 __main_radiobtn2.Visible=bool.Parse("false".ToLower(cul));
 __main_textbox2.Visible=bool.Parse("false".ToLower(cul));
@@ -431,7 +431,7 @@ string __main_ful3()
 {
 try
 {
-((int)MessageBox.Show("Control key cuts "+var__main_ctt+" exceed allowable cut numbers of "+var__main_dpth, "", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1)).ToString(cul);
+MessageBox.Show("Control key cuts "+var__main_ctt+" exceed allowable cut numbers of "+var__main_dpth, "", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 __main_label2.Visible=bool.Parse("false".ToLower(cul));
 __main_radiobtn2.Visible=bool.Parse("false".ToLower(cul));
 __main_textbox2.Visible=bool.Parse("false".ToLower(cul));

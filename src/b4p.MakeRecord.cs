@@ -164,8 +164,8 @@ __main_form3.close();
             // Both titles are centred in a 44-column width by prefixing floor((44 - length) / 2)
             // characters of vid. For "Pinning Chart" (13 characters), that is 15 characters of
             // padding.
-            var__main_tl1 = this.Other.SubString(var__main_vid, 0, (int)(Math.Floor(((44-var__main_tl1.Length))/((double)(2))))) + var__main_tl1;
-            var__main_tl2 = this.Other.SubString(var__main_vid, 0, (int)(Math.Floor(((44-var__main_tl2.Length))/((double)(2))))) + var__main_tl2;
+            var__main_tl1 = this.Other.SubString(var__main_vid, 0, (int)(Math.Floor(((44-var__main_tl1.Length))/2d))) + var__main_tl1;
+            var__main_tl2 = this.Other.SubString(var__main_vid, 0, (int)(Math.Floor(((44-var__main_tl2.Length))/2d))) + var__main_tl2;
             var__main_v = 0;
             do {
             var__main_v = var__main_v + (1);

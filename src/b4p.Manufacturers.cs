@@ -24,21 +24,21 @@ namespace Telnorel
                 var__main_n = "";
                 // Each index treats an empty z1 as 0; any other non-numeric z1 makes double.Parse
                 // throw, which skips the rest of the setup and lands in ShowError.
-                this.var__main_dwo[(int)(this.var__main_z1 == "" ? 0d : double.Parse(this.var__main_z1, (System.IFormatProvider)b4p.cul))] = "";
-                this.var__main_dw1[(int)(this.var__main_z1 == "" ? 0d : double.Parse(this.var__main_z1, (System.IFormatProvider)b4p.cul))] = "";
-                this.var__main_dw2[(int)(this.var__main_z1 == "" ? 0d : double.Parse(this.var__main_z1, (System.IFormatProvider)b4p.cul))] = "";
-                this.var__main_dw3[(int)(this.var__main_z1 == "" ? 0d : double.Parse(this.var__main_z1, (System.IFormatProvider)b4p.cul))] = "";
-                this.var__main_dw4[(int)(this.var__main_z1 == "" ? 0d : double.Parse(this.var__main_z1, (System.IFormatProvider)b4p.cul))] = "";
-                this.var__main_dp0[(int)(this.var__main_z1 == "" ? 0d : double.Parse(this.var__main_z1, (System.IFormatProvider)b4p.cul))] = "";
-                this.var__main_dp1[(int)(this.var__main_z1 == "" ? 0d : double.Parse(this.var__main_z1, (System.IFormatProvider)b4p.cul))] = "";
-                this.var__main_dp2[(int)(this.var__main_z1 == "" ? 0d : double.Parse(this.var__main_z1, (System.IFormatProvider)b4p.cul))] = "";
-                this.var__main_dp3[(int)(this.var__main_z1 == "" ? 0d : double.Parse(this.var__main_z1, (System.IFormatProvider)b4p.cul))] = "";
-                this.var__main_dp4[(int)(this.var__main_z1 == "" ? 0d : double.Parse(this.var__main_z1, (System.IFormatProvider)b4p.cul))] = "";
-                this.var__main_dp5[(int)(this.var__main_z1 == "" ? 0d : double.Parse(this.var__main_z1, (System.IFormatProvider)b4p.cul))] = "";
-                this.var__main_dp6[(int)(this.var__main_z1 == "" ? 0d : double.Parse(this.var__main_z1, (System.IFormatProvider)b4p.cul))] = "";
-                this.var__main_dp7[(int)(this.var__main_z1 == "" ? 0d : double.Parse(this.var__main_z1, (System.IFormatProvider)b4p.cul))] = "";
-                this.var__main_dp8[(int)(this.var__main_z1 == "" ? 0d : double.Parse(this.var__main_z1, (System.IFormatProvider)b4p.cul))] = "";
-                this.var__main_dp9[(int)(this.var__main_z1 == "" ? 0d : double.Parse(this.var__main_z1, (System.IFormatProvider)b4p.cul))] = "";
+                this.var__main_dwo[(int)(this.var__main_z1 == "" ? 0d : double.Parse(this.var__main_z1, b4p.cul))] = "";
+                this.var__main_dw1[(int)(this.var__main_z1 == "" ? 0d : double.Parse(this.var__main_z1, b4p.cul))] = "";
+                this.var__main_dw2[(int)(this.var__main_z1 == "" ? 0d : double.Parse(this.var__main_z1, b4p.cul))] = "";
+                this.var__main_dw3[(int)(this.var__main_z1 == "" ? 0d : double.Parse(this.var__main_z1, b4p.cul))] = "";
+                this.var__main_dw4[(int)(this.var__main_z1 == "" ? 0d : double.Parse(this.var__main_z1, b4p.cul))] = "";
+                this.var__main_dp0[(int)(this.var__main_z1 == "" ? 0d : double.Parse(this.var__main_z1, b4p.cul))] = "";
+                this.var__main_dp1[(int)(this.var__main_z1 == "" ? 0d : double.Parse(this.var__main_z1, b4p.cul))] = "";
+                this.var__main_dp2[(int)(this.var__main_z1 == "" ? 0d : double.Parse(this.var__main_z1, b4p.cul))] = "";
+                this.var__main_dp3[(int)(this.var__main_z1 == "" ? 0d : double.Parse(this.var__main_z1, b4p.cul))] = "";
+                this.var__main_dp4[(int)(this.var__main_z1 == "" ? 0d : double.Parse(this.var__main_z1, b4p.cul))] = "";
+                this.var__main_dp5[(int)(this.var__main_z1 == "" ? 0d : double.Parse(this.var__main_z1, b4p.cul))] = "";
+                this.var__main_dp6[(int)(this.var__main_z1 == "" ? 0d : double.Parse(this.var__main_z1, b4p.cul))] = "";
+                this.var__main_dp7[(int)(this.var__main_z1 == "" ? 0d : double.Parse(this.var__main_z1, b4p.cul))] = "";
+                this.var__main_dp8[(int)(this.var__main_z1 == "" ? 0d : double.Parse(this.var__main_z1, b4p.cul))] = "";
+                this.var__main_dp9[(int)(this.var__main_z1 == "" ? 0d : double.Parse(this.var__main_z1, b4p.cul))] = "";
                 // Parsing the lowercased literal always yields false; every Visible assignment in
                 // this form hides the control.
                 this.__main_textbox4.Visible = bool.Parse("false".ToLower(b4p.cul));
@@ -98,22 +98,22 @@ namespace Telnorel
                 // The loop bound is inclusive, so k runs 0..98 and adds 99 rows: row 0 for the
                 // header and rows 1..98 for the manufacturers.
                 fortmp0 = 98d;
-                var var__main_k_double = var__main_k == "" ? 0d : double.Parse(var__main_k, (System.IFormatProvider)b4p.cul);
+                var var__main_k_double = var__main_k == "" ? 0d : double.Parse(var__main_k, b4p.cul);
                 while (var__main_k_double <= fortmp0)
                 {
                     this.__main_table1.AddRow(new object[0]);
                     var__main_k_double = var__main_k_double + 1d;
-                    var__main_k = var__main_k_double.ToString((System.IFormatProvider)b4p.cul);
+                    var__main_k = var__main_k_double.ToString(b4p.cul);
                 }
                 // Row 0 of column 0 is the caption, not a manufacturer; selecting it later falls
                 // through to mkchce like any ordinary entry.
-                this.__main_table1.SetCell(__main_table1.TableStyles[0].GridColumnStyles[(int)(var__main_j == "" ? 0d : double.Parse(var__main_j, (System.IFormatProvider)b4p.cul))].MappingName, (int)(var__main_i == "" ? 0d : double.Parse(var__main_i, (System.IFormatProvider)b4p.cul)), "Manufacturers");
+                this.__main_table1.SetCell(__main_table1.TableStyles[0].GridColumnStyles[(int)(var__main_j == "" ? 0d : double.Parse(var__main_j, b4p.cul))].MappingName, (int)(var__main_i == "" ? 0d : double.Parse(var__main_i, b4p.cul)), "Manufacturers");
                 var__main_n = "1";
                 double fortmp1;
                 // na must have at least 99 slots, because n runs 1..98 and indexes na by n; a
                 // shorter array throws in the middle of filling.
                 fortmp1 = 98d;
-                var var__main_n_double = var__main_n == "" ? 0d : double.Parse(var__main_n, (System.IFormatProvider)b4p.cul);
+                var var__main_n_double = var__main_n == "" ? 0d : double.Parse(var__main_n, b4p.cul);
                 while (var__main_n_double <= fortmp1)
                 {
                     // Row i equals the na index n, so the row number the user picks is the same
@@ -121,9 +121,9 @@ namespace Telnorel
                     var__main_i = var__main_n;
                     // A null na entry becomes an empty cell rather than throwing, so unused
                     // manufacturer slots show as blank rows.
-                    this.__main_table1.SetCell(__main_table1.TableStyles[0].GridColumnStyles[(int)(var__main_j == "" ? 0d : double.Parse(var__main_j, (System.IFormatProvider)b4p.cul))].MappingName, (int)(var__main_i == "" ? 0d : double.Parse(var__main_i, (System.IFormatProvider)b4p.cul)), var__main_na[(int)(var__main_n == "" ? 0d : double.Parse(var__main_n, (System.IFormatProvider)b4p.cul))] == null ? "" : var__main_na[(int)(var__main_n == "" ? 0d : double.Parse(var__main_n, (System.IFormatProvider)b4p.cul))]);
+                    this.__main_table1.SetCell(__main_table1.TableStyles[0].GridColumnStyles[(int)(var__main_j == "" ? 0d : double.Parse(var__main_j, b4p.cul))].MappingName, (int)(var__main_i == "" ? 0d : double.Parse(var__main_i, b4p.cul)), var__main_na[(int)(var__main_n == "" ? 0d : double.Parse(var__main_n, b4p.cul))] == null ? "" : var__main_na[(int)(var__main_n == "" ? 0d : double.Parse(var__main_n, b4p.cul))]);
                     var__main_n_double = var__main_n_double + 1d;
-                    var__main_n = var__main_n_double.ToString((System.IFormatProvider)b4p.cul);
+                    var__main_n = var__main_n_double.ToString(b4p.cul);
                 }
             }
             catch (System.Exception excep)
@@ -217,16 +217,16 @@ namespace Telnorel
                 // manufacturer with 8 models do not appear beside one with fewer. pb and pc
                 // default to "1"; a case only writes "2" where it differs from that default.
                 fortmp0 = 8d;
-                var var__main_i_double = var__main_i == "" ? 0d : double.Parse(var__main_i, (System.IFormatProvider)b4p.cul);
+                var var__main_i_double = var__main_i == "" ? 0d : double.Parse(var__main_i, b4p.cul);
                 while (var__main_i_double <= fortmp0)
                 {
                     // pd and pe are not reset here. A slot left unset by the current case keeps
                     // whatever the previous selection wrote.
-                    this.var__main_pa[(int)(var__main_i == "" ? 0d : double.Parse(var__main_i, (System.IFormatProvider)b4p.cul))] = "";
-                    this.var__main_pb[(int)(var__main_i == "" ? 0d : double.Parse(var__main_i, (System.IFormatProvider)b4p.cul))] = "1";
-                    this.var__main_pc[(int)(var__main_i == "" ? 0d : double.Parse(var__main_i, (System.IFormatProvider)b4p.cul))] = "1";
+                    this.var__main_pa[(int)(var__main_i == "" ? 0d : double.Parse(var__main_i, b4p.cul))] = "";
+                    this.var__main_pb[(int)(var__main_i == "" ? 0d : double.Parse(var__main_i, b4p.cul))] = "1";
+                    this.var__main_pc[(int)(var__main_i == "" ? 0d : double.Parse(var__main_i, b4p.cul))] = "1";
                     var__main_i_double = var__main_i_double + 1d;
-                    var__main_i = var__main_i_double.ToString((System.IFormatProvider)b4p.cul);
+                    var__main_i = var__main_i_double.ToString(b4p.cul);
                 }
                 bool switch_hit_tmp0 = false;
                 // zq was set by selectionchanged; a code outside 54..65 matches no case, so pe1
@@ -599,30 +599,30 @@ namespace Telnorel
                 var__main_n = "0";
                 double fortmp1;
                 // Rows 0..pe1 inclusive: pe1 = 6 adds 7 rows, the caption plus six models.
-                fortmp1 = this.var__main_pe1 == "" ? 0d : double.Parse(this.var__main_pe1, (System.IFormatProvider)b4p.cul);
-                var var__main_n_double = var__main_n == "" ? 0d : double.Parse(var__main_n, (System.IFormatProvider)b4p.cul);
+                fortmp1 = this.var__main_pe1 == "" ? 0d : double.Parse(this.var__main_pe1, b4p.cul);
+                var var__main_n_double = var__main_n == "" ? 0d : double.Parse(var__main_n, b4p.cul);
                 while (var__main_n_double <= fortmp1)
                 {
                     this.__main_table2.AddRow(new object[0]);
                     var__main_n_double = var__main_n_double + 1d;
-                    var__main_n = var__main_n_double.ToString((System.IFormatProvider)b4p.cul);
+                    var__main_n = var__main_n_double.ToString(b4p.cul);
                 }
                 // The column name is taken from table1's first column style, not from table2's.
                 // This only works while both tables name their first column the same way.
-                this.__main_table2.SetCell(__main_table1.TableStyles[0].GridColumnStyles[(int)(var__main_l == "" ? 0d : double.Parse(var__main_l, (System.IFormatProvider)b4p.cul))].MappingName, (int)(var__main_m == "" ? 0d : double.Parse(var__main_m, (System.IFormatProvider)b4p.cul)), "Choose Peaks Cylinder");
+                this.__main_table2.SetCell(__main_table1.TableStyles[0].GridColumnStyles[(int)(var__main_l == "" ? 0d : double.Parse(var__main_l, b4p.cul))].MappingName, (int)(var__main_m == "" ? 0d : double.Parse(var__main_m, b4p.cul)), "Choose Peaks Cylinder");
                 var__main_p = "1";
                 double fortmp2;
                 // p runs 1..pe1, and row m equals slot p, so the row picked in table2 is the index
                 // into the pa, pb, pc, pd and pe arrays.
-                fortmp2 = this.var__main_pe1 == "" ? 0d : double.Parse(this.var__main_pe1, (System.IFormatProvider)b4p.cul);
-                var var__main_p_double = var__main_p == "" ? 0d : double.Parse(var__main_p, (System.IFormatProvider)b4p.cul);
+                fortmp2 = this.var__main_pe1 == "" ? 0d : double.Parse(this.var__main_pe1, b4p.cul);
+                var var__main_p_double = var__main_p == "" ? 0d : double.Parse(var__main_p, b4p.cul);
                 while (var__main_p_double <= fortmp2)
                 {
                     var__main_m = var__main_p;
                     // A null pa slot shows as an empty cell; slots reset above are "" anyway.
-                    this.__main_table2.SetCell(__main_table1.TableStyles[0].GridColumnStyles[(int)(var__main_l == "" ? 0d : double.Parse(var__main_l, (System.IFormatProvider)b4p.cul))].MappingName, (int)(var__main_m == "" ? 0d : double.Parse(var__main_m, (System.IFormatProvider)b4p.cul)), var__main_pa[(int)(var__main_p == "" ? 0d : double.Parse(var__main_p, (System.IFormatProvider)b4p.cul))] == null ? "" : var__main_pa[(int)(var__main_p == "" ? 0d : double.Parse(var__main_p, (System.IFormatProvider)b4p.cul))]);
+                    this.__main_table2.SetCell(__main_table1.TableStyles[0].GridColumnStyles[(int)(var__main_l == "" ? 0d : double.Parse(var__main_l, b4p.cul))].MappingName, (int)(var__main_m == "" ? 0d : double.Parse(var__main_m, b4p.cul)), var__main_pa[(int)(var__main_p == "" ? 0d : double.Parse(var__main_p, b4p.cul))] == null ? "" : var__main_pa[(int)(var__main_p == "" ? 0d : double.Parse(var__main_p, b4p.cul))]);
                     var__main_p_double = var__main_p_double + 1d;
-                    var__main_p = var__main_p_double.ToString((System.IFormatProvider)b4p.cul);
+                    var__main_p = var__main_p_double.ToString(b4p.cul);
                 }
             }
             catch (System.Exception excep)
