@@ -12,12 +12,6 @@ namespace Telnorel
         /// </summary>
         private string __main_app_start()
         {
-
-			// This string is also reused as the text copy of each loop counter below. It is reset
-			// before the method returns.
-			string __result_string = "";
-			double _t1, _head_start, _head_end;
-			double _t2;
 			try {
 				// Each control is registered twice: htControls maps the key to the object, and
 				// CEnhancedObject.htShemotAzamim maps the object back to the key. The previous
@@ -45,22 +39,11 @@ if (htControls["__main_fd"] != null)
 __main_fd = new RichTextBoxDesktop.FontDialog(); htControls["__main_fd"] = __main_fd; CEnhancedObject.htShemotAzamim[__main_fd] = "__main_fd";
 __main_menu3.Enabled=bool.Parse("false".ToLower(cul));
 var__main_vid="";
-// The counter runs from 1 to 136 inclusive, so var__main_vid ends up holding exactly 136 spaces.
-// Each pass writes the counter back into __result_string.
-__result_string="1";_head_start=136;
-// If the start text were empty, the count would begin at 0 and give 137 characters instead of 136.
-// Here it is "1".
-_t1=__result_string==""?0:double.Parse(__result_string,cul);
-for(;_t1 <=_head_start;) {var__main_vid+=" ";
-_t1=_t1+1; __result_string=_t1.ToString(cul);}
+// 136 spaces.
+for(int i=1;i<=136;i++) {var__main_vid+=" ";}
 var__main_lne="";
-// The same counting pattern from 1 to 12 gives var__main_lne 12 characters.
-__result_string="1";_head_end=12;
-_t2=__result_string==""?0:double.Parse(__result_string,cul);
-// char.ToString with a culture returns the single character unchanged. The culture has no effect
-// here.
-for(;_t2 <=_head_end;) {var__main_lne+='─'.ToString(cul);
-_t2=_t2+1; __result_string=_t2.ToString(cul);}
+// 12 box-drawing dashes.
+for(int i=1;i<=12;i++) {var__main_lne+="─";}
 // bdd is filled from index 1 to 9, and slot 0 is never assigned here. Fields are split by '/' and
 // '*', and every entry ends with '*'. Where an entry has no value, "-" stands in the field so that
 // later fields keep their position.
@@ -816,14 +799,10 @@ var__main_cj[98]=@"YALE,-,-,6,1,2,3,4,5,6,200,365,530,695,860,1025,8,0,1,2,3,4,5
 // This call comes only after every table above is filled, so whatever __main_bgn reads from bdd,
 // na, bu, pu, me or cj is already in place. Moving it earlier would expose empty slots.
 __main_bgn();
-// After the loops, __result_string still holds the last counter text, "13". It is cleared so that
-// a successful start returns "".
-__result_string="";
 }catch(Exception __ee){ ShowError(__ee,"_main_app_start");
 // An exception at any step skips every step after it: the remaining tables and __main_bgn. After
 // ShowError reports it, the caller still gets "", the same as on success.
-__result_string="";
 }
-return __result_string;
+return "";
 }
 }}
