@@ -10,18 +10,8 @@ namespace Telnorel
         /// </summary>
         string __main_bgn()
         {
-            string var__main_tmr;
-            var__main_tmr = "";
             try
             {
-                string var__main_j;
-                string var__main_i;
-                string var__main_k;
-                string var__main_n;
-                var__main_j = "";
-                var__main_i = "";
-                var__main_k = "";
-                var__main_n = "";
                 // Each index treats an empty z1 as 0; any other non-numeric z1 makes double.Parse
                 // throw, which skips the rest of the setup and lands in ShowError.
                 this.var__main_dwo[(int)(this.var__main_z1 == "" ? 0d : double.Parse(this.var__main_z1, b4p.cul))] = "";
@@ -84,8 +74,6 @@ namespace Telnorel
                 // a form that is already open.
                 this.__main_form1.show();
                 this.__main_table1.Visible = bool.Parse("true".ToLower(b4p.cul));
-                var__main_j = "0";
-                var__main_i = "0";
                 // zq holds the selected row as a string; "0" means the header row, which maps to
                 // no manufacturer.
                 this.var__main_zq = "0";
@@ -93,52 +81,38 @@ namespace Telnorel
                 // instead.
                 this.__main_table1.AddCol(typeof(string), "  ", 318, false);
                 this.var__main_ctt = "0000000";
-                var__main_k = "0";
-                double fortmp0;
                 // The loop bound is inclusive, so k runs 0..98 and adds 99 rows: row 0 for the
                 // header and rows 1..98 for the manufacturers.
-                fortmp0 = 98d;
-                var var__main_k_double = var__main_k == "" ? 0d : double.Parse(var__main_k, b4p.cul);
-                while (var__main_k_double <= fortmp0)
+                for (int k = 0; k <= 98; k++)
                 {
                     this.__main_table1.AddRow(new object[0]);
-                    var__main_k_double = var__main_k_double + 1d;
-                    var__main_k = var__main_k_double.ToString(b4p.cul);
                 }
                 // Row 0 of column 0 is the caption, not a manufacturer; selecting it later falls
                 // through to mkchce like any ordinary entry.
-                this.__main_table1.SetCell(__main_table1.TableStyles[0].GridColumnStyles[(int)(var__main_j == "" ? 0d : double.Parse(var__main_j, b4p.cul))].MappingName, (int)(var__main_i == "" ? 0d : double.Parse(var__main_i, b4p.cul)), "Manufacturers");
-                var__main_n = "1";
-                double fortmp1;
+                this.__main_table1.SetCell(__main_table1.TableStyles[0].GridColumnStyles[0].MappingName, 0, "Manufacturers");
                 // na must have at least 99 slots, because n runs 1..98 and indexes na by n; a
                 // shorter array throws in the middle of filling.
-                fortmp1 = 98d;
-                var var__main_n_double = var__main_n == "" ? 0d : double.Parse(var__main_n, b4p.cul);
-                while (var__main_n_double <= fortmp1)
+                for (int n = 1; n <= 98; n++)
                 {
-                    // Row i equals the na index n, so the row number the user picks is the same
-                    // number used as the manufacturer code in selectionchanged.
-                    var__main_i = var__main_n;
-                    // A null na entry becomes an empty cell rather than throwing, so unused
-                    // manufacturer slots show as blank rows.
-                    this.__main_table1.SetCell(__main_table1.TableStyles[0].GridColumnStyles[(int)(var__main_j == "" ? 0d : double.Parse(var__main_j, b4p.cul))].MappingName, (int)(var__main_i == "" ? 0d : double.Parse(var__main_i, b4p.cul)), var__main_na[(int)(var__main_n == "" ? 0d : double.Parse(var__main_n, b4p.cul))] == null ? "" : var__main_na[(int)(var__main_n == "" ? 0d : double.Parse(var__main_n, b4p.cul))]);
-                    var__main_n_double = var__main_n_double + 1d;
-                    var__main_n = var__main_n_double.ToString(b4p.cul);
+                    // Row n is the na index n, so the row number the user picks is the same
+                    // number used as the manufacturer code in selectionchanged. A null na entry
+                    // becomes an empty cell rather than throwing, so unused manufacturer slots
+                    // show as blank rows.
+                    this.__main_table1.SetCell(__main_table1.TableStyles[0].GridColumnStyles[0].MappingName, n, var__main_na[n] == null ? "" : var__main_na[n]);
                 }
             }
             catch (System.Exception excep)
             {
                 ShowError(excep, "_main_bgn");
             }
-            // tmr is never assigned after initialisation, so this always returns "".
-            return var__main_tmr;
+            return "";
         }
         /// <summary>
-        /// Runs when the table1 selection changes. prerow, the row number as a string, becomes zq,
+        /// Runs when the table1 selection changes. row, the row number as a string, becomes zq,
         /// and that code decides between the cylinder list (peaks) and the general key-data form
-        /// (mkchce). prevcol is ignored.
+        /// (mkchce). colname is ignored.
         /// </summary>
-        string __main_table1_selectionchanged(string var__main_prevcol, string var__main_prerow)
+        string __main_table1_selectionchanged(string _main_colname, string _main_row)
         {
             try
             {
@@ -153,38 +127,20 @@ namespace Telnorel
                 this.__main_label5.Visible = bool.Parse("true".ToLower(b4p.cul));
                 // zq must be set before the dispatch, because peaks reads zq again to choose which
                 // cylinder data to load.
-                this.var__main_zq = var__main_prerow;
-                bool switch_hit_tmp0 = false;
-                string select_value_tmp0 = this.var__main_zq;
-                while (true)
+                this.var__main_zq = _main_row;
+                switch (this.var__main_zq)
                 {
                     // Rows 54 through 65 are the one family routed to the cylinder-model list;
                     // peaks needs a case for each of these codes, or table2 stays filled only with
                     // its reset defaults.
-                    if (select_value_tmp0 == "54" || select_value_tmp0 == "55" || select_value_tmp0 == "56" || select_value_tmp0 == "57" || select_value_tmp0 == "58" || select_value_tmp0 == "59" || select_value_tmp0 == "60" || select_value_tmp0 == "61" || select_value_tmp0 == "62" || select_value_tmp0 == "63" || select_value_tmp0 == "64" || select_value_tmp0 == "65")
-                    {
+                    case "54": case "55": case "56": case "57": case "58": case "59": case "60": case "61": case "62": case "63": case "64": case "65":
                         this.__main_peaks();
-                        switch_hit_tmp0 = true;
-                    }
-                    else if (select_value_tmp0 == "")
-                    {
-                        select_value_tmp0 = "0";
-                        continue;
-                    }
-                    else
-                    {
-                        // Every other row, the header row 0 included, opens the general key-data
-                        // form.
-                        this.__main_mkchce();
-                        switch_hit_tmp0 = true;
-                    }
-                    // Either branch above sets the hit flag, so the loop ends on its first full
-                    // pass; it exists only to retry once after an empty value.
-                    if (switch_hit_tmp0 || !(select_value_tmp0 == ""))
-                    {
                         break;
-                    }
-                    select_value_tmp0 = "0";
+                    default:
+                        // Every other row, the header row 0 and an empty value included, opens the
+                        // general key-data form.
+                        this.__main_mkchce();
+                        break;
                 }
                 return "";
             }
@@ -202,39 +158,27 @@ namespace Telnorel
         /// </summary>
         string __main_peaks()
         {
-            string var__main_tmr;
-            var__main_tmr = "";
             try
             {
-                string var__main_i;
-                var__main_i = "";
                 // form2 is shown before the arrays are filled; the table it hosts is populated at
                 // the end of this method.
                 this.__main_form2.show();
-                var__main_i = "0";
-                double fortmp0;
                 // Slots 0..8 are reset (inclusive bound, 9 slots), so values left from an earlier
                 // manufacturer with 8 models do not appear beside one with fewer. pb and pc
                 // default to "1"; a case only writes "2" where it differs from that default.
-                fortmp0 = 8d;
-                var var__main_i_double = var__main_i == "" ? 0d : double.Parse(var__main_i, b4p.cul);
-                while (var__main_i_double <= fortmp0)
+                for (int i = 0; i <= 8; i++)
                 {
                     // pd and pe are not reset here. A slot left unset by the current case keeps
                     // whatever the previous selection wrote.
-                    this.var__main_pa[(int)(var__main_i == "" ? 0d : double.Parse(var__main_i, b4p.cul))] = "";
-                    this.var__main_pb[(int)(var__main_i == "" ? 0d : double.Parse(var__main_i, b4p.cul))] = "1";
-                    this.var__main_pc[(int)(var__main_i == "" ? 0d : double.Parse(var__main_i, b4p.cul))] = "1";
-                    var__main_i_double = var__main_i_double + 1d;
-                    var__main_i = var__main_i_double.ToString(b4p.cul);
+                    this.var__main_pa[i] = "";
+                    this.var__main_pb[i] = "1";
+                    this.var__main_pc[i] = "1";
                 }
-                bool switch_hit_tmp0 = false;
                 // zq was set by selectionchanged; a code outside 54..65 matches no case, so pe1
                 // keeps its previous value and table2 lists blank or stale names.
-                string select_value_tmp0 = this.var__main_zq;
-                while (true)
+                switch (this.var__main_zq)
                 {
-                    if (select_value_tmp0 == "54")
+                    case "54":
                     {
                         // In every case, the sysA2 entries take the default pc of "1" and the
                         // sysA4 entries set pc to "2". pd and pe change with them, e.g. BA/26
@@ -263,9 +207,9 @@ namespace Telnorel
                         // pe1 must equal the highest slot filled above (6 here), because both
                         // table2 loops run up to pe1 inclusive.
                         this.var__main_pe1 = "6";
-                        switch_hit_tmp0 = true;
+                        break;
                     }
-                    else if (select_value_tmp0 == "55")
+                    case "55":
                     {
                         this.var__main_pa[1] = "8401 Mortise Cyl sysA2 .140 spacing";
                         this.var__main_pd[1] = "BA";
@@ -282,9 +226,9 @@ namespace Telnorel
                         this.var__main_pd[4] = "FE";
                         this.var__main_pe[4] = "18";
                         this.var__main_pe1 = "4";
-                        switch_hit_tmp0 = true;
+                        break;
                     }
-                    else if (select_value_tmp0 == "56")
+                    case "56":
                     {
                         this.var__main_pa[1] = "8800 SFIC Cyl sysA2 .140 spacing";
                         this.var__main_pd[1] = "BA";
@@ -325,9 +269,9 @@ namespace Telnorel
                         // covers it exactly; a case with nine models would need larger arrays and
                         // a longer reset.
                         this.var__main_pe1 = "8";
-                        switch_hit_tmp0 = true;
+                        break;
                     }
-                    else if (select_value_tmp0 == "57")
+                    case "57":
                     {
                         this.var__main_pa[1] = "8144 Corb/Russ LFIC sysA2 .140 spacing";
                         this.var__main_pd[1] = "BJ";
@@ -356,9 +300,9 @@ namespace Telnorel
                         // Seven slots: the entry at slot 5 has only a sysA2 form, so this family
                         // breaks the paired pattern.
                         this.var__main_pe1 = "7";
-                        switch_hit_tmp0 = true;
+                        break;
                     }
-                    else if (select_value_tmp0 == "58")
+                    case "58":
                     {
                         this.var__main_pa[1] = "3400 KIK Cyl sysA2 .140 spacing";
                         this.var__main_pd[1] = "BA";
@@ -382,9 +326,9 @@ namespace Telnorel
                         this.var__main_pd[6] = "FK";
                         this.var__main_pe[6] = "15";
                         this.var__main_pe1 = "6";
-                        switch_hit_tmp0 = true;
+                        break;
                     }
-                    else if (select_value_tmp0 == "59")
+                    case "59":
                     {
                         this.var__main_pa[1] = "3401 Mortise Cyl sysA2 .140 spacing";
                         this.var__main_pd[1] = "BA";
@@ -401,9 +345,9 @@ namespace Telnorel
                         this.var__main_pd[4] = "FE";
                         this.var__main_pe[4] = "18";
                         this.var__main_pe1 = "4";
-                        switch_hit_tmp0 = true;
+                        break;
                     }
-                    else if (select_value_tmp0 == "60")
+                    case "60":
                     {
                         this.var__main_pa[1] = "3800 SFIC Cyl sysA2 .140 spacing";
                         this.var__main_pd[1] = "BA";
@@ -438,9 +382,9 @@ namespace Telnorel
                         this.var__main_pd[8] = "FE";
                         this.var__main_pe[8] = "14";
                         this.var__main_pe1 = "8";
-                        switch_hit_tmp0 = true;
+                        break;
                     }
-                    else if (select_value_tmp0 == "61")
+                    case "61":
                     {
                         this.var__main_pa[1] = "6140 Corb/Russ LFIC sysA2 .140 spacing";
                         this.var__main_pd[1] = "BJ";
@@ -464,9 +408,9 @@ namespace Telnorel
                         this.var__main_pd[6] = "FE";
                         this.var__main_pe[6] = "15";
                         this.var__main_pe1 = "6";
-                        switch_hit_tmp0 = true;
+                        break;
                     }
-                    else if (select_value_tmp0 == "62")
+                    case "62":
                     {
                         this.var__main_pa[1] = "5400 KIK Cyl sysA2 .140 spacing";
                         this.var__main_pd[1] = "BA";
@@ -490,9 +434,9 @@ namespace Telnorel
                         this.var__main_pd[6] = "FK";
                         this.var__main_pe[6] = "15";
                         this.var__main_pe1 = "6";
-                        switch_hit_tmp0 = true;
+                        break;
                     }
-                    else if (select_value_tmp0 == "63")
+                    case "63":
                     {
                         this.var__main_pa[1] = "5401 Mortise Cyl sysA2 .140 spacing";
                         this.var__main_pd[1] = "BA";
@@ -509,9 +453,9 @@ namespace Telnorel
                         this.var__main_pd[4] = "FE";
                         this.var__main_pe[4] = "18";
                         this.var__main_pe1 = "4";
-                        switch_hit_tmp0 = true;
+                        break;
                     }
-                    else if (select_value_tmp0 == "64")
+                    case "64":
                     {
                         this.var__main_pa[1] = "5800 SFIC Cyl sysA2 .140 spacing";
                         this.var__main_pd[1] = "BA";
@@ -548,9 +492,9 @@ namespace Telnorel
                         this.var__main_pd[8] = "FE";
                         this.var__main_pe[8] = "14";
                         this.var__main_pe1 = "8";
-                        switch_hit_tmp0 = true;
+                        break;
                     }
-                    else if (select_value_tmp0 == "65")
+                    case "65":
                     {
                         this.var__main_pa[1] = "5140 Corb/Russ LFIC sysA2 .140 spacing";
                         this.var__main_pd[1] = "BJ";
@@ -574,63 +518,37 @@ namespace Telnorel
                         this.var__main_pd[6] = "FE";
                         this.var__main_pe[6] = "15";
                         this.var__main_pe1 = "6";
-                        switch_hit_tmp0 = true;
-                    }
-                    // Each case sets the hit flag, and an unmatched non-empty code also breaks
-                    // here, so at most one pass runs.
-                    if (switch_hit_tmp0 || !(select_value_tmp0 == ""))
-                    {
                         break;
                     }
-                    select_value_tmp0 = "0";
                 }
                 // table2 gets a new column each time this runs; whether AddCol or AddRow replace
                 // or append to earlier content depends on the table type.
                 this.__main_table2.Visible = bool.Parse("true".ToLower(b4p.cul));
-                string var__main_l;
-                string var__main_m;
-                string var__main_n;
-                string var__main_p;
-                var__main_l = "0";
-                var__main_m = "0";
                 // Single column, 335 pixels wide, with a blank header; row 0 holds the caption
                 // below.
                 this.__main_table2.AddCol(typeof(string), "  ", 335, false);
-                var__main_n = "0";
-                double fortmp1;
+                double models = this.var__main_pe1 == "" ? 0d : double.Parse(this.var__main_pe1, b4p.cul);
                 // Rows 0..pe1 inclusive: pe1 = 6 adds 7 rows, the caption plus six models.
-                fortmp1 = this.var__main_pe1 == "" ? 0d : double.Parse(this.var__main_pe1, b4p.cul);
-                var var__main_n_double = var__main_n == "" ? 0d : double.Parse(var__main_n, b4p.cul);
-                while (var__main_n_double <= fortmp1)
+                for (int n = 0; n <= models; n++)
                 {
                     this.__main_table2.AddRow(new object[0]);
-                    var__main_n_double = var__main_n_double + 1d;
-                    var__main_n = var__main_n_double.ToString(b4p.cul);
                 }
                 // The column name is taken from table1's first column style, not from table2's.
                 // This only works while both tables name their first column the same way.
-                this.__main_table2.SetCell(__main_table1.TableStyles[0].GridColumnStyles[(int)(var__main_l == "" ? 0d : double.Parse(var__main_l, b4p.cul))].MappingName, (int)(var__main_m == "" ? 0d : double.Parse(var__main_m, b4p.cul)), "Choose Peaks Cylinder");
-                var__main_p = "1";
-                double fortmp2;
-                // p runs 1..pe1, and row m equals slot p, so the row picked in table2 is the index
+                this.__main_table2.SetCell(__main_table1.TableStyles[0].GridColumnStyles[0].MappingName, 0, "Choose Peaks Cylinder");
+                // p runs 1..pe1, and row p is slot p, so the row picked in table2 is the index
                 // into the pa, pb, pc, pd and pe arrays.
-                fortmp2 = this.var__main_pe1 == "" ? 0d : double.Parse(this.var__main_pe1, b4p.cul);
-                var var__main_p_double = var__main_p == "" ? 0d : double.Parse(var__main_p, b4p.cul);
-                while (var__main_p_double <= fortmp2)
+                for (int p = 1; p <= models; p++)
                 {
-                    var__main_m = var__main_p;
                     // A null pa slot shows as an empty cell; slots reset above are "" anyway.
-                    this.__main_table2.SetCell(__main_table1.TableStyles[0].GridColumnStyles[(int)(var__main_l == "" ? 0d : double.Parse(var__main_l, b4p.cul))].MappingName, (int)(var__main_m == "" ? 0d : double.Parse(var__main_m, b4p.cul)), var__main_pa[(int)(var__main_p == "" ? 0d : double.Parse(var__main_p, b4p.cul))] == null ? "" : var__main_pa[(int)(var__main_p == "" ? 0d : double.Parse(var__main_p, b4p.cul))]);
-                    var__main_p_double = var__main_p_double + 1d;
-                    var__main_p = var__main_p_double.ToString(b4p.cul);
+                    this.__main_table2.SetCell(__main_table1.TableStyles[0].GridColumnStyles[0].MappingName, p, var__main_pa[p] == null ? "" : var__main_pa[p]);
                 }
             }
             catch (System.Exception excep)
             {
                 ShowError(excep, "_main_peaks");
             }
-            // tmr is never reassigned, so the result is always "".
-            return var__main_tmr;
+            return "";
         }
     }
 }
