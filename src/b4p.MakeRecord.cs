@@ -2,12 +2,11 @@ using System;
 
 namespace Telnorel {
     public partial class b4p {
-        private string __main_table2_selectionchanged(string var__main_colname, string var__main_prerow)
+        private string __main_table2_selectionchanged(string _main_colname, string _main_row)
         {
             try {
-                string _1, _2, _3, _4, _5;
 __main_form2.close();
-            var__main_zz = var__main_prerow;
+            var__main_zz = _main_row;
  // Profiles 56, 60 and 64 all share slot 56 and get option code "67", which offers 6 and 7 pins.
  // Profiles 57, 61 and 65 also share slot 56 but get "66", which offers 6 pins only. Every other
  // profile goes to slot 54 with "66". Because zq is overwritten here, everything after this point
@@ -26,33 +25,33 @@ var__main_zq = "56";
 var__main_zq = "54";
             var__main_bu[(int)(var__main_zq==""?0:double.Parse(var__main_zq, cul))] = "66";
 }
-            int var__main_slot = (int)(var__main_zq==""?0:double.Parse(var__main_zq, cul));
-            // zz is the selected row index and picks from pa, pe, pb, pc and pd. An empty prerow
+            int _main_slot = (int)(var__main_zq==""?0:double.Parse(var__main_zq, cul));
+            // zz is the selected row index and picks from pa, pe, pb, pc and pd. An empty row
             // parses as row 0, and a null cell becomes an empty string.
-            var__main_na[var__main_slot] = ((_1=var__main_pa[(int)(var__main_zz==""?0:double.Parse(var__main_zz, cul))])==null?"":_1);
-            var__main_to2 = ((_2=var__main_pe[(int)(var__main_zz==""?0:double.Parse(var__main_zz, cul))])==null?"":_2);
+            var__main_na[_main_slot] = var__main_pa[(int)(var__main_zz==""?0:double.Parse(var__main_zz, cul))] ?? "";
+            var__main_to2 = var__main_pe[(int)(var__main_zz==""?0:double.Parse(var__main_zz, cul))] ?? "";
             // pb chooses between two families of records, and pc then chooses the variant within
             // that family.
-            switch(((_3=var__main_pb[(int)(var__main_zz==""?0:double.Parse(var__main_zz, cul))])==null?"":_3)) {
+            switch(var__main_pb[(int)(var__main_zz==""?0:double.Parse(var__main_zz, cul))] ?? "") {
                 case "2":
                     {
-                        switch(((_4=var__main_pc[(int)(var__main_zz==""?0:double.Parse(var__main_zz, cul))])==null?"":_4)) {
+                        switch(var__main_pc[(int)(var__main_zz==""?0:double.Parse(var__main_zz, cul))] ?? "") {
                             case "2":
                                 {
 // Each record is a comma-separated list read strictly in order by mkchce. Its fields are three
 // header fields, the spacing count, that many spacings, that many cut values, the step count, the
 // step labels, the step depths, five more fields, three skipped fields and then crr. Changing any
 // count means changing the list that follows it.
-var__main_cj[var__main_slot] = "PEAKS,A4,-,7,1,2,3,4,5,6,7,986,836,686,536,386,236,086,6,0,1,2,3,4,5,318,297,276,255,234,213,.150,.021,-,KABA/TIPa4,24,0810A3,1232,6,*0290,0315,1220,*";
-            var__main_pu[var__main_slot] = "N.A.";
+var__main_cj[_main_slot] = "PEAKS,A4,-,7,1,2,3,4,5,6,7,986,836,686,536,386,236,086,6,0,1,2,3,4,5,318,297,276,255,234,213,.150,.021,-,KABA/TIPa4,24,0810A3,1232,6,*0290,0315,1220,*";
+            var__main_pu[_main_slot] = "N.A.";
             // to1 must equal the step count inside the record, which is 6 here (steps 0 to 5).
             var__main_to1 = "6";
                                     break;
                                 }
                             default:
                                 {
-var__main_cj[var__main_slot] = "KABA,A2,-,7,1,2,3,4,5,6,7,986,836,686,536,386,236,086,10,0,1,2,3,4,5,6,7,8,9,318,305,293,280,268,255,243,230,218,205,.150,.0125,CPKS2,KABA/TIPa2,24,0810A3,563,6,*0000,0079,1220,*";
-            var__main_pu[var__main_slot] = "CPKS2";
+var__main_cj[_main_slot] = "KABA,A2,-,7,1,2,3,4,5,6,7,986,836,686,536,386,236,086,10,0,1,2,3,4,5,6,7,8,9,318,305,293,280,268,255,243,230,218,205,.150,.0125,CPKS2,KABA/TIPa2,24,0810A3,563,6,*0000,0079,1220,*";
+            var__main_pu[_main_slot] = "CPKS2";
             // The step count here is 10, matching the ten step labels 0 to 9 in the record.
             var__main_to1 = "10";
                                     break;
@@ -62,18 +61,18 @@ var__main_cj[var__main_slot] = "KABA,A2,-,7,1,2,3,4,5,6,7,986,836,686,536,386,23
                     }
                 default:
                     {
-                        switch(((_5=var__main_pc[(int)(var__main_zz==""?0:double.Parse(var__main_zz, cul))])==null?"":_5)) {
+                        switch(var__main_pc[(int)(var__main_zz==""?0:double.Parse(var__main_zz, cul))] ?? "") {
                             case "2":
                                 {
-var__main_cj[var__main_slot] = "PEAKS,A4,-,7,1,2,3,4,5,6,7,976,836,696,556,416,276,136,6,0,1,2,3,4,5,318,297,276,255,234,213,.140,.021,-,PEAK/TIPa4,24,0810A3,1251,6,*0000,0315,945,*";
-            var__main_pu[var__main_slot] = "N.A.";
+var__main_cj[_main_slot] = "PEAKS,A4,-,7,1,2,3,4,5,6,7,976,836,696,556,416,276,136,6,0,1,2,3,4,5,318,297,276,255,234,213,.140,.021,-,PEAK/TIPa4,24,0810A3,1251,6,*0000,0315,945,*";
+            var__main_pu[_main_slot] = "N.A.";
             var__main_to1 = "6";
                                     break;
                                 }
                             default:
                                 {
-var__main_cj[var__main_slot] = "PEAKS,A2,-,7,1,2,3,4,5,6,7,976,836,696,556,416,276,136,10,0,1,2,3,4,5,6,7,8,9,318,305,293,280,268,255,243,230,218,205,.140,.0125,CPKS1,PEAK/TIPa2,24,0810A3,-,6,*0000,0079,945,*";
-            var__main_pu[var__main_slot] = "CPKS1";
+var__main_cj[_main_slot] = "PEAKS,A2,-,7,1,2,3,4,5,6,7,976,836,696,556,416,276,136,10,0,1,2,3,4,5,6,7,8,9,318,305,293,280,268,255,243,230,218,205,.140,.0125,CPKS1,PEAK/TIPa2,24,0810A3,-,6,*0000,0079,945,*";
+            var__main_pu[_main_slot] = "CPKS1";
             var__main_to1 = "10";
                                     break;
                                 }
@@ -83,41 +82,41 @@ var__main_cj[var__main_slot] = "PEAKS,A2,-,7,1,2,3,4,5,6,7,976,836,696,556,416,2
             }
             // Each slot owns four consecutive me rows starting at (slot - 1) * 4 + 1. For slot 56
             // that is rows 221 to 224, and mkchce reads the same four rows back into pnn.
-            int var__main_row = (var__main_slot - 1) * 4 + 1;
-            switch(((_1=var__main_pd[(int)(var__main_zz==""?0:double.Parse(var__main_zz, cul))])==null?"":_1)) {
+            int _main_firstrow = (_main_slot - 1) * 4 + 1;
+            switch(var__main_pd[(int)(var__main_zz==""?0:double.Parse(var__main_zz, cul))] ?? "") {
                 case "FE":
                     {
 // In each depth row, the leading number is the count of "*"-separated entries and "#" ends the
 // row. For example, "6* *021*042*063*084*105*#" holds 6 entries.
-var__main_me[var__main_row] = "6* *021*042*063*084*105*#";
-var__main_me[var__main_row + 1] = "6*107*128*149*170*191*212*#";
-var__main_me[var__main_row + 2] = "1* *#";
+var__main_me[_main_firstrow] = "6* *021*042*063*084*105*#";
+var__main_me[_main_firstrow + 1] = "6*107*128*149*170*191*212*#";
+var__main_me[_main_firstrow + 2] = "1* *#";
 // This row is 11 pairs of a step number and its value.
-var__main_me[var__main_row + 3] = "11*1*021*2*042*3*063*4*084*5*105*6*126*7*147*8*168*9*189*10*210*11*231*#";
+var__main_me[_main_firstrow + 3] = "11*1*021*2*042*3*063*4*084*5*105*6*126*7*147*8*168*9*189*10*210*11*231*#";
                         break;
                     }
                 case "BJ":
                     {
-var__main_me[var__main_row] = "10* *012*025*037*050*062*075*087*100*112*#";
-var__main_me[var__main_row + 1] = "10*170*182*195*207*220*233*245*257*270*282*#";
-var__main_me[var__main_row + 2] = "1* *#";
-var__main_me[var__main_row + 3] = "19* *   *2*025*3*037*4*050*5*062*6*075*7*087*8*100*9*112*10*125*11*137*12*150*13*162*14*175*15*187*16*200*17*212*18*225*19*237*#";
+var__main_me[_main_firstrow] = "10* *012*025*037*050*062*075*087*100*112*#";
+var__main_me[_main_firstrow + 1] = "10*170*182*195*207*220*233*245*257*270*282*#";
+var__main_me[_main_firstrow + 2] = "1* *#";
+var__main_me[_main_firstrow + 3] = "19* *   *2*025*3*037*4*050*5*062*6*075*7*087*8*100*9*112*10*125*11*137*12*150*13*162*14*175*15*187*16*200*17*212*18*225*19*237*#";
                         break;
                     }
                 case "FK":
                     {
-var__main_me[var__main_row] = "6* *021*042*063*084*105*#";
-var__main_me[var__main_row + 1] = "6*170*191*212*233*254*275*#";
-var__main_me[var__main_row + 2] = "1* *#";
-var__main_me[var__main_row + 3] = "11*1*021*2*042*3*063*4*084*5*105*6*126*7*147*8*168*9*189*10*210*11*231*#";
+var__main_me[_main_firstrow] = "6* *021*042*063*084*105*#";
+var__main_me[_main_firstrow + 1] = "6*170*191*212*233*254*275*#";
+var__main_me[_main_firstrow + 2] = "1* *#";
+var__main_me[_main_firstrow + 3] = "11*1*021*2*042*3*063*4*084*5*105*6*126*7*147*8*168*9*189*10*210*11*231*#";
                         break;
                     }
                 default:
                     {
-var__main_me[var__main_row] = "10* *012*025*037*050*062*075*087*100*112*#";
-var__main_me[var__main_row + 1] = "10*107*120*132*145*157*170*182*195*207*220*#";
-var__main_me[var__main_row + 2] = "1* *#";
-var__main_me[var__main_row + 3] = "19* *   *2*025*3*037*4*050*5*062*6*075*7*087*8*100*9*112*10*125*11*137*12*150*13*162*14*175*15*187*16*200*17*212*18*225*19*237*#";
+var__main_me[_main_firstrow] = "10* *012*025*037*050*062*075*087*100*112*#";
+var__main_me[_main_firstrow + 1] = "10*107*120*132*145*157*170*182*195*207*220*#";
+var__main_me[_main_firstrow + 2] = "1* *#";
+var__main_me[_main_firstrow + 3] = "19* *   *2*025*3*037*4*050*5*062*6*075*7*087*8*100*9*112*10*125*11*137*12*150*13*162*14*175*15*187*16*200*17*212*18*225*19*237*#";
                         break;
                     }
             }
@@ -139,43 +138,42 @@ return "";
         private string __main_mkchce()
         {
             try {
-                string _1, _2, _3, _4;
 __main_form3.close();
             // zd is the slot chosen during the row selection, which indexes cj, pu and na.
-            double var__main_zd = (var__main_zq==""?0:double.Parse(var__main_zq, cul));
-            string var__main_wq = ((_1=var__main_cj[(int)(var__main_zd)])==null?"":_1);
-            int var__main_a = 0;
-            int var__main_e;
-            double var__main_v;
+            double _main_zd = (var__main_zq==""?0:double.Parse(var__main_zq, cul));
+            string _main_wq = var__main_cj[(int)(_main_zd)] ?? "";
+            int _main_a = 0;
+            int _main_e;
+            double _main_v;
             // Each field is cut from a to the next comma, and a then moves past that comma. The
             // fields must therefore be read in exactly the order they are stored.
-            for(var__main_v = 1;var__main_v<=3;var__main_v = var__main_v + (1)){
-            var__main_e = var__main_wq.IndexOf(",", var__main_a);
-            var__main_pi[(int)(var__main_v)] = this.Other.SubString(var__main_wq, var__main_a, var__main_e - var__main_a);
-            var__main_a = var__main_e + 1;
+            for(_main_v = 1;_main_v<=3;_main_v = _main_v + (1)){
+            _main_e = _main_wq.IndexOf(",", _main_a);
+            var__main_pi[(int)(_main_v)] = this.Other.SubString(_main_wq, _main_a, _main_e - _main_a);
+            _main_a = _main_e + 1;
             }
-            var__main_e = var__main_wq.IndexOf(",", var__main_a);
-            var__main_ts = this.Other.SubString(var__main_wq, var__main_a, var__main_e - var__main_a);
-            var__main_a = var__main_e + 1;
+            _main_e = _main_wq.IndexOf(",", _main_a);
+            var__main_ts = this.Other.SubString(_main_wq, _main_a, _main_e - _main_a);
+            _main_a = _main_e + 1;
             var__main_dpth = "";
-            var__main_hpc = ((_2=var__main_pu[(int)(var__main_zd)])==null?"":_2);
-            var__main_tl1 = ((_3=var__main_na[(int)(var__main_zd)])==null?"":_3);
+            var__main_hpc = var__main_pu[(int)(_main_zd)] ?? "";
+            var__main_tl1 = var__main_na[(int)(_main_zd)] ?? "";
             var__main_tl2 = "Pinning Chart";
             // Both titles are centred in a 44-column width by prefixing floor((44 - length) / 2)
             // characters of vid. For "Pinning Chart" (13 characters), that is 15 characters of
             // padding.
             var__main_tl1 = this.Other.SubString(var__main_vid, 0, (int)(Math.Floor(((44-var__main_tl1.Length))/2d))) + var__main_tl1;
             var__main_tl2 = this.Other.SubString(var__main_vid, 0, (int)(Math.Floor(((44-var__main_tl2.Length))/2d))) + var__main_tl2;
-            var__main_v = 0;
+            _main_v = 0;
             do {
-            var__main_v = var__main_v + (1);
-            var__main_e = var__main_wq.IndexOf(",", var__main_a);
-            var__main_sp[(int)(var__main_v)] = this.Other.SubString(var__main_wq, var__main_a, var__main_e - var__main_a);
-            var__main_a = var__main_e + 1;
-            } while(var__main_v < (var__main_ts==""?0:double.Parse(var__main_ts, cul)));
-            var__main_v = 0;
-            double var__main_p = 1;
-            int var__main_q = 0;
+            _main_v = _main_v + (1);
+            _main_e = _main_wq.IndexOf(",", _main_a);
+            var__main_sp[(int)(_main_v)] = this.Other.SubString(_main_wq, _main_a, _main_e - _main_a);
+            _main_a = _main_e + 1;
+            } while(_main_v < (var__main_ts==""?0:double.Parse(var__main_ts, cul)));
+            _main_v = 0;
+            double _main_p = 1;
+            int _main_q = 0;
             // For the profiles listed, p starts at ts, so only the last nl cut fields are kept.
             // For other profiles p starts at 1 and only falls, so every cut field is kept as long
             // as nl is at least 1.
@@ -200,80 +198,80 @@ __main_form3.close();
                 case "87":
                 case "91":
                 {
-                    var__main_p = (var__main_ts==""?0:double.Parse(var__main_ts, cul));
+                    _main_p = (var__main_ts==""?0:double.Parse(var__main_ts, cul));
                     break;
                 }
             }
-            string var__main_r;
+            string _main_r;
             do {
-            var__main_v = var__main_v + (1);
-            var__main_e = var__main_wq.IndexOf(",", var__main_a);
-            var__main_r = this.Other.SubString(var__main_wq, var__main_a, var__main_e - var__main_a);
-            var__main_a = var__main_e + 1;
+            _main_v = _main_v + (1);
+            _main_e = _main_wq.IndexOf(",", _main_a);
+            _main_r = this.Other.SubString(_main_wq, _main_a, _main_e - _main_a);
+            _main_a = _main_e + 1;
                 // Worked example with ts = 7 and nl = 5: p runs 7, 6, 5, 4, 3, 2, 1. The first two
                 // values are skipped and the last five go into sn[1] to sn[5], leaving q at 5.
-                if(!(var__main_p > (var__main_nl==""?0:double.Parse(var__main_nl, cul)))) {
-                    var__main_q = var__main_q + 1;
-                    var__main_sn[var__main_q] = var__main_r;
+                if(!(_main_p > (var__main_nl==""?0:double.Parse(var__main_nl, cul)))) {
+                    _main_q = _main_q + 1;
+                    var__main_sn[_main_q] = _main_r;
                 }
-            var__main_p = var__main_p - 1;
-            } while(var__main_v < (var__main_ts==""?0:double.Parse(var__main_ts, cul)));
-            var__main_e = var__main_wq.IndexOf(",", var__main_a);
-            var__main_tq = this.Other.SubString(var__main_wq, var__main_a, var__main_e - var__main_a);
-            var__main_a = var__main_e + 1;
+            _main_p = _main_p - 1;
+            } while(_main_v < (var__main_ts==""?0:double.Parse(var__main_ts, cul)));
+            _main_e = _main_wq.IndexOf(",", _main_a);
+            var__main_tq = this.Other.SubString(_main_wq, _main_a, _main_e - _main_a);
+            _main_a = _main_e + 1;
             // tq is the number of steps. It sets how many labels go into tp and how many depths go
             // into tn.
-            double var__main_tqv = (var__main_tq==""?0:double.Parse(var__main_tq, cul));
-            for(var__main_v = 1;var__main_v<=var__main_tqv;var__main_v = var__main_v + (1)){
-            var__main_e = var__main_wq.IndexOf(",", var__main_a);
-            var__main_tp[(int)(var__main_v)] = this.Other.SubString(var__main_wq, var__main_a, var__main_e - var__main_a);
-            var__main_a = var__main_e + 1;
+            double _main_tqv = (var__main_tq==""?0:double.Parse(var__main_tq, cul));
+            for(_main_v = 1;_main_v<=_main_tqv;_main_v = _main_v + (1)){
+            _main_e = _main_wq.IndexOf(",", _main_a);
+            var__main_tp[(int)(_main_v)] = this.Other.SubString(_main_wq, _main_a, _main_e - _main_a);
+            _main_a = _main_e + 1;
             // dpth is built by joining the step labels with no separator, so it is rebuilt from
             // empty on every call.
-            var__main_dpth = var__main_dpth + ((_4=var__main_tp[(int)(var__main_v)])==null?"":_4);
+            var__main_dpth = var__main_dpth + (var__main_tp[(int)(_main_v)] ?? "");
             }
-            for(var__main_v = 1;var__main_v<=var__main_tqv;var__main_v = var__main_v + (1)){
-            var__main_e = var__main_wq.IndexOf(",", var__main_a);
-            var__main_tn[(int)(var__main_v)] = this.Other.SubString(var__main_wq, var__main_a, var__main_e - var__main_a);
-            var__main_a = var__main_e + 1;
+            for(_main_v = 1;_main_v<=_main_tqv;_main_v = _main_v + (1)){
+            _main_e = _main_wq.IndexOf(",", _main_a);
+            var__main_tn[(int)(_main_v)] = this.Other.SubString(_main_wq, _main_a, _main_e - _main_a);
+            _main_a = _main_e + 1;
             }
             // For profile 86 the steps are extended to 14. Each added step is labelled with its
             // index and is 20 deeper than the one before, starting from tn[10], so that record
             // needs at least 10 steps.
             if(var__main_zq == "86") {
-                string var__main_t = ((_4=var__main_tn[10])==null?"":_4);
-                for(var__main_v = var__main_tqv + 1;var__main_v<=14;var__main_v = var__main_v + (1)){
-                    var__main_tp[(int)(var__main_v)] = var__main_v.ToString(cul);
-                    var__main_t = ((var__main_t==""?0:double.Parse(var__main_t, cul)) + 20).ToString(cul);
-                    var__main_tn[(int)(var__main_v)] = var__main_t;
+                string _main_t = var__main_tn[10] ?? "";
+                for(_main_v = _main_tqv + 1;_main_v<=14;_main_v = _main_v + (1)){
+                    var__main_tp[(int)(_main_v)] = _main_v.ToString(cul);
+                    _main_t = ((_main_t==""?0:double.Parse(_main_t, cul)) + 20).ToString(cul);
+                    var__main_tn[(int)(_main_v)] = _main_t;
                 }
             }
-            int var__main_last = 0;
+            int _main_last = 0;
             // ip uses indices 6 to 10. last keeps the start of the fifth field so that the skip
             // below can begin from there.
-            for(var__main_v = 6;var__main_v<=10;var__main_v = var__main_v + (1)){
-            var__main_e = var__main_wq.IndexOf(",", var__main_a);
-            var__main_ip[(int)(var__main_v)] = this.Other.SubString(var__main_wq, var__main_a, var__main_e - var__main_a);
-            var__main_last = var__main_a;
-            var__main_a = var__main_e + 1;
+            for(_main_v = 6;_main_v<=10;_main_v = _main_v + (1)){
+            _main_e = _main_wq.IndexOf(",", _main_a);
+            var__main_ip[(int)(_main_v)] = this.Other.SubString(_main_wq, _main_a, _main_e - _main_a);
+            _main_last = _main_a;
+            _main_a = _main_e + 1;
             }
             // The first comma search from last skips the rest of that field. Two fields are then
             // passed over, and the third, the bdd row number, becomes crr.
-            var__main_e = var__main_wq.IndexOf(",", var__main_last);
-            var__main_a = var__main_e + 1;
-            var__main_e = var__main_wq.IndexOf(",", var__main_a);
-            var__main_a = var__main_e + 1;
-            var__main_e = var__main_wq.IndexOf(",", var__main_a);
-            var__main_a = var__main_e + 1;
-            var__main_e = var__main_wq.IndexOf(",", var__main_a);
-            var__main_crr = this.Other.SubString(var__main_wq, var__main_a, var__main_e - var__main_a);
-            var__main_a = var__main_e + 1;
+            _main_e = _main_wq.IndexOf(",", _main_last);
+            _main_a = _main_e + 1;
+            _main_e = _main_wq.IndexOf(",", _main_a);
+            _main_a = _main_e + 1;
+            _main_e = _main_wq.IndexOf(",", _main_a);
+            _main_a = _main_e + 1;
+            _main_e = _main_wq.IndexOf(",", _main_a);
+            var__main_crr = this.Other.SubString(_main_wq, _main_a, _main_e - _main_a);
+            _main_a = _main_e + 1;
             // The slot's four me rows are copied into pnn[1] to pnn[4], using the same (slot - 1)
             // * 4 layout as the row selection handler.
-            double var__main_y = (var__main_zd - 1) * 4;
-            for(double var__main_u = 1;var__main_u<=4;var__main_u = var__main_u + (1)){
-            var__main_y = var__main_y + 1;
-            var__main_pnn[(int)(var__main_u)] = ((_4=var__main_me[(int)(var__main_y)])==null?"":_4);
+            double _main_y = (_main_zd - 1) * 4;
+            for(double _main_u = 1;_main_u<=4;_main_u = _main_u + (1)){
+            _main_y = _main_y + 1;
+            var__main_pnn[(int)(_main_u)] = var__main_me[(int)(_main_y)] ?? "";
             }
                 __main_pinz();
                 return "";
@@ -285,7 +283,6 @@ return "";
         private string __main_pinz()
         {
             try {
-                string _1;
 // Every pin-count option is hidden and unchecked first, so no option left over from an earlier
 // profile stays visible or selected.
 __main_textbox51.Visible = bool.Parse("false".ToLower(cul));
@@ -304,7 +301,7 @@ __main_form7.show();
             // The option code set during the row selection decides which pin counts are offered.
             // Box and button 18 to 21 stand for 4 to 7 pins, and "44" behaves the same as an
             // unknown code.
-            switch(((_1=var__main_bu[(int)(var__main_zq==""?0:double.Parse(var__main_zq, cul))])==null?"":_1)) {
+            switch(var__main_bu[(int)(var__main_zq==""?0:double.Parse(var__main_zq, cul))] ?? "") {
                 case "44":
                 default:
                     {
