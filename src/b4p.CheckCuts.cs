@@ -7,10 +7,7 @@ namespace Telnorel
         private string __main_cnnt(){
             string charIndex = "";
             string keyText = "";
-            string rowForStar = "";
-            string rowForSlash = "";
-            string rowForAngle = "";
-            string rowForFilter = "";
+            string bddRow = "";
             string tanText = "";
             string radText = "";
             string ipSevenScaled = "";
@@ -20,10 +17,8 @@ namespace Telnorel
             string keyRow = "";
             string ipSix = "";
             double lastFirst = default(double), counterFirst = default(double), lastMkk = default(double), counterMkk = default(double), lastKey = default(double), counterKey = default(double);
-            string zqCase;
             double lastCtt = default(double), counterCtt = default(double);
             bool checkCtt;
-            string result;
             try { 
                 charIndex = "1";
                 lastFirst = var__main_nl == "" ? 0 : double.Parse( var__main_nl, cul );
@@ -54,21 +49,18 @@ namespace Telnorel
                 var__main_h6 = Other.SubString( var__main_vid, 0, 4);
                 var__main_d3 = Other.SubString( var__main_vid, 0, 1);
                 var__main_d4 = "9";
-                rowForStar = var__main_bdd[ (int)(var__main_crr == "" ? 0 : double.Parse( var__main_crr, cul ) )];
+                bddRow = var__main_bdd[ (int)(var__main_crr == "" ? 0 : double.Parse( var__main_crr, cul ) )] ?? "";
                 // gg1 is the position just before the first '*'. If the row has no '*', IndexOf
                 // gives -1 and gg1 becomes -2.
-                var__main_gg1 = ((rowForStar ?? "").IndexOf(@"*", 0)-1).ToString(cul);
-                rowForSlash = var__main_bdd[ (int)(var__main_crr == "" ? 0 : double.Parse( var__main_crr, cul ) )];
+                var__main_gg1 = (bddRow.IndexOf(@"*", 0)-1).ToString(cul);
                 // gg2 is the position of the first '/'. The angle is the text before it, and the
                 // filter is the text after it up to the '*'.
-                var__main_gg2 = ((rowForSlash ?? "").IndexOf(@"/", 0)).ToString(cul);
-                rowForAngle = var__main_bdd[ (int)(var__main_crr == "" ? 0 : double.Parse( var__main_crr, cul ) )];
-                var__main_ang = Other.SubString( rowForAngle ?? "", 0, (int)(var__main_gg2 == "" ? 0 : double.Parse( var__main_gg2, cul ) ));
-                rowForFilter = var__main_bdd[ (int)(var__main_crr == "" ? 0 : double.Parse( var__main_crr, cul ) )];
+                var__main_gg2 = (bddRow.IndexOf(@"/", 0)).ToString(cul);
+                var__main_ang = Other.SubString( bddRow, 0, (int)(var__main_gg2 == "" ? 0 : double.Parse( var__main_gg2, cul ) ));
                 // The length gg1 - gg2 covers the characters from just after '/' to just before
                 // '*'. For example, in "30/12.5*x", '/' is at 2 and '*' is at 7, so gg1 = 6, the
                 // length is 4 and flt is "12.5".
-                var__main_flt = Other.SubString( rowForFilter ?? "", (int)((var__main_gg2 == "" ? 0 : double.Parse( var__main_gg2, cul ))+1), (int)((var__main_gg1 == "" ? 0 : double.Parse( var__main_gg1, cul ))-(var__main_gg2 == "" ? 0 : double.Parse( var__main_gg2, cul ))) );
+                var__main_flt = Other.SubString( bddRow, (int)((var__main_gg2 == "" ? 0 : double.Parse( var__main_gg2, cul ))+1), (int)((var__main_gg1 == "" ? 0 : double.Parse( var__main_gg1, cul ))-(var__main_gg2 == "" ? 0 : double.Parse( var__main_gg2, cul ))) );
                 // This converts degrees to radians. For example, 90 becomes about 1.5708.
                 radText = ((var__main_ang == "" ? 0 : double.Parse( var__main_ang, cul ))*3.14159265/180).ToString(cul);
                 // This is the tangent of half the angle. For 90 degrees it is tan(0.7854), about
@@ -112,17 +104,12 @@ namespace Telnorel
                     }
                     counterKey = counterKey + 1; position = counterKey.ToString(cul );
                 }
-                zqCase = var__main_zq;
                 checkCtt = false;
-                // This loop runs at most twice. An empty zq is retried as "0", which is not in the
-                // list, so only the listed codes turn on the ctt check.
-                while( true ){
-                    if(zqCase == "2" || zqCase == "3" || zqCase == "5" || zqCase == "6" || zqCase == "7" || zqCase == "9" || zqCase == "10" || zqCase == "11" || zqCase == "12" || zqCase == "17" || zqCase == "18" || zqCase == "21" || zqCase == "22" || zqCase == "27" || zqCase == "30" || zqCase == "31" || zqCase == "46" || zqCase == "47" || zqCase == "56" || zqCase == "57" || zqCase == "60" || zqCase == "61" || zqCase == "64" || zqCase == "65" || zqCase == "67" || zqCase == "76" || zqCase == "77" || zqCase == "82" || zqCase == "83" || zqCase == "86" || zqCase == "87" || zqCase == "89" || zqCase == "91" ){
+                // Only the listed codes turn on the ctt check.
+                switch( var__main_zq ){
+                    case "2": case "3": case "5": case "6": case "7": case "9": case "10": case "11": case "12": case "17": case "18": case "21": case "22": case "27": case "30": case "31": case "46": case "47": case "56": case "57": case "60": case "61": case "64": case "65": case "67": case "76": case "77": case "82": case "83": case "86": case "87": case "89": case "91":
                         checkCtt = true;
                         break;
-                    }
-                    if( zqCase != "" ) break;
-                    zqCase = "0";
                 }
                 if( checkCtt ){
                     position = "1";
@@ -154,15 +141,13 @@ namespace Telnorel
                         __main_ful3();
                         break;
                 }
-                result = "";
             } 
             catch (Exception ex) { 
                 // On any exception the error is shown and no screen is opened, because the switch
                 // is skipped.
                 ShowError(ex, "_main_cnnt");
-                result = "";
             } 
-            return result;
+            return "";
         }
     }
 }
