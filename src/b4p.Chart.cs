@@ -17,29 +17,19 @@ namespace Telnorel
 /// form.
 /// </summary>
 private string __main_strt() {
-string a;
-string b;
-string c;
-string l;
-string m;
-string y;
-string ab;
-string ar;
-string am;
-string bp;
-string br;
-string bs;
-string bj;
-double iu;
-double iv;
-double jq;
-double jw;
-double kw;
-double ky;
+string chamber;
+string changeCut;
+string lowCut;
+string highCut;
+string masterPin;
+string pin;
+string split;
+string lower;
+string upper;
 try {
-// Sets the two offsets used by the default top/control formula: con = ct + to1 - m and top = to2 -
-// (con + m). Codes with to2 "0" are all handled by their own cases below, so the default formula
-// never sees a zero to2. Codes not listed keep whatever to1 and to2 were set to before.
+// Sets the two offsets used by the default top/control formula: con = ct + to1 - highCut and top =
+// to2 - (con + highCut). Codes with to2 "0" are all handled by their own cases below, so the
+// default formula never sees a zero to2. Codes not listed keep whatever to1 and to2 were set to before.
 switch (var__main_zq) {
 case "2": case "5": case "10": case "27": case "30": case "31": case "46":
 var__main_to1 = "10";
@@ -78,22 +68,15 @@ var__main_to1 = "10";
 var__main_to2 = "0";
 break;
 }
-a = var__main_mkk.Length.ToString(cul);
-b = "1";
-iu = StrtNum(a);
-iv = StrtNum(b);
 // Splits the master key string and the control key string into one character per chamber, 1-based;
 // var__main_ctt is assumed to be at least as long as var__main_mkk.
-while (iv <= iu) {
-int k = (int)StrtNum(b);
+for (int k = 1; k <= var__main_mkk.Length; k++) {
 var__main_ma[k] = this.Other.SubString(var__main_mkk, k - 1, 1);
 var__main_ct[k] = this.Other.SubString(var__main_ctt, k - 1, 1);
-iv = iv + 1d;
-b = iv.ToString(cul);
 }
-// The do loop below increments b before use, so starting at "0" makes the first chamber 1.
-b = "0";
-int z = StrtZ();
+// The do loop below increments chamber before use, so starting at "0" makes the first chamber 1.
+chamber = "0";
+int z = StrtSlot();
 // Each row gets its left header before any cells are appended by StrtCell; this must run before
 // the loop, because StrtCell only appends.
 var__main_rw1[z] = var__main_h2 + "│";
@@ -105,19 +88,19 @@ var__main_dw2[z] = var__main_d3 + "│";
 var__main_dw3[z] = var__main_d3 + "│";
 var__main_dw4[z] = var__main_d3 + "│";
 do {
-b = (StrtNum(b) + 1d).ToString(cul);
-int k = (int)StrtNum(b);
-c = StrtText(var__main_ck[k]);
-// For types other than "1" and "2", the master cut is taken from the change key, so l and m below
-// both come from the same key.
+chamber = (StrtNum(chamber) + 1d).ToString(cul);
+int k = (int)StrtNum(chamber);
+changeCut = StrtText(var__main_ck[k]);
+// For types other than "1" and "2", the master cut is taken from the change key, so lowCut and
+// highCut below both come from the same key.
 if (var__main_typ != "1" && var__main_typ != "2") {
 var__main_ma[k] = StrtText(var__main_ck[k]);
 }
 // For these codes a cut of 0 is treated as depth 10, so ordering and subtraction treat it as the
 // deepest cut.
 if (StrtIn(var__main_zq, StrtZeroFixCodes)) {
-if (LCompareEqual(c, "0")) {
-c = "10";
+if (LCompareEqual(changeCut, "0")) {
+changeCut = "10";
 }
 if (LCompareEqual(StrtText(var__main_ma[k]), "0")) {
 var__main_ma[k] = "10";
@@ -126,206 +109,192 @@ if (LCompareEqual(StrtText(var__main_ct[k]), "0")) {
 var__main_ct[k] = "10";
 }
 }
-// l is the smaller and m the larger of the change cut and master cut; on equal values l takes the
-// master cut.
-l = c;
-m = StrtText(var__main_ma[k]);
-if (!(StrtNumOrZero(var__main_ma[k]) > StrtNum(c))) {
-l = StrtText(var__main_ma[k]);
-m = c;
+// lowCut is the smaller and highCut the larger of the change cut and master cut; on equal values
+// lowCut takes the master cut.
+lowCut = changeCut;
+highCut = StrtText(var__main_ma[k]);
+if (!(StrtNumOrZero(var__main_ma[k]) > StrtNum(changeCut))) {
+lowCut = StrtText(var__main_ma[k]);
+highCut = changeCut;
 }
 // Codes 8 and 9 show the larger cut as the bottom pin, while all others show the smaller.
 if (var__main_zq == "8" || var__main_zq == "9") {
-StrtCell(4, "bot ", m);
+StrtCell(4, "bot ", highCut);
 }
 else {
-StrtCell(4, "bot ", l);
+StrtCell(4, "bot ", lowCut);
 }
 // Master pin is the difference between the cuts; a dash replaces 0 when the cuts are equal.
 // Example: cuts 3 and 7 give master 4.
-y = (StrtNum(m) - StrtNum(l)).ToString(cul);
-if (CompareEqual(m, l)) {
-y = "-";
+masterPin = (StrtNum(highCut) - StrtNum(lowCut)).ToString(cul);
+if (CompareEqual(highCut, lowCut)) {
+masterPin = "-";
 }
-StrtCell(3, "mas ", y);
+StrtCell(3, "mas ", masterPin);
 switch (var__main_zq) {
 // These codes produce no top or control cell. Code 62 is listed here but not in StrtNoPinCodes, so
 // its pin lines below are still built.
 case "1": case "24": case "25": case "38": case "39": case "40": case "41": case "42": case "43": case "44": case "45": case "48": case "49": case "50": case "51": case "52": case "53": case "62": case "84": case "85": case "92": case "94": case "95": case "96":
 break;
 case "4": case "13": case "14": case "15": case "16": case "19": case "20": case "23": case "26": case "28": case "32": case "33": case "34": case "35": case "36": case "37": case "68": case "69": case "70": case "71": case "72": case "73": case "74": case "75": case "78": case "79": case "80": case "81": case "90": case "93":
-am = "T1";
-StrtCell(1, "top ", am);
+StrtCell(1, "top ", "T1");
 break;
 case "17": case "18": case "21": case "22": case "76": case "77": case "82": case "83":
 // Chambers 1, 6 and 7 have no control offset and get a fixed top "T"; the other chambers show
 // signed offsets.
-if (b == "1" || b == "6" || b == "7") {
-ar = "-";
-StrtCell(2, "con ", ar);
-ar = "T";
-StrtCell(1, "top ", ar);
+if (chamber == "1" || chamber == "6" || chamber == "7") {
+StrtCell(2, "con ", "-");
+StrtCell(1, "top ", "T");
 }
 else {
-StrtOffsetRows(k, m);
+StrtOffsetRows(k, highCut);
 }
 break;
 case "8": case "9":
-y = (StrtNum(m) - StrtNum(l)).ToString(cul);
-// y equals m - l, so ddd equals l, the smaller cut. It chooses the top letter: 1-2 A, 3-4 B, 5-6
-// C, anything else D.
-var__main_ddd = (StrtNum(m) - StrtNum(y)).ToString(cul);
+masterPin = (StrtNum(highCut) - StrtNum(lowCut)).ToString(cul);
+// masterPin equals highCut - lowCut, so ddd equals lowCut, the smaller cut. It chooses the top
+// letter: 1-2 A, 3-4 B, 5-6 C, anything else D.
+var__main_ddd = (StrtNum(highCut) - StrtNum(masterPin)).ToString(cul);
 // For code 9 beyond chamber 2, the control pin is 9 - ct + ddd and the top pin is ct + 1. Example:
 // ct 4 and ddd 3 give con 8 and top 5.
-if (!LCompareEqual(var__main_zq, "8") && b != "1" && b != "2") {
-ab = (9d - StrtNumOrZero(var__main_ct[k]) + StrtNum(var__main_ddd)).ToString(cul);
-StrtCell(2, "con ", ab);
-ab = (StrtNumOrZero(var__main_ct[k]) + 1d).ToString(cul);
-StrtCell(1, "top ", ab);
+if (!LCompareEqual(var__main_zq, "8") && chamber != "1" && chamber != "2") {
+StrtCell(2, "con ", (9d - StrtNumOrZero(var__main_ct[k]) + StrtNum(var__main_ddd)).ToString(cul));
+StrtCell(1, "top ", (StrtNumOrZero(var__main_ct[k]) + 1d).ToString(cul));
 }
 else {
 if (!LCompareEqual(var__main_zq, "8")) {
-ab = "-";
-StrtCell(2, "con ", ab);
+StrtCell(2, "con ", "-");
 }
 switch (var__main_ddd) {
 case "1": case "2":
-am = "A";
+pin = "A";
 break;
 case "3": case "4":
-am = "B";
+pin = "B";
 break;
 case "5": case "6":
-am = "C";
+pin = "C";
 break;
 default:
-am = "D";
+pin = "D";
 break;
 }
-StrtCell(1, "top ", am);
+StrtCell(1, "top ", pin);
 }
 break;
 case "29":
-ab = (StrtNum(var__main_to2) - StrtNum(m)).ToString(cul);
-StrtCell(1, "top ", ab);
+StrtCell(1, "top ", (StrtNum(var__main_to2) - StrtNum(highCut)).ToString(cul));
 break;
 case "54":
-ab = (StrtNum(var__main_to2) - StrtNum(m)).ToString(cul);
-bp = "20";
+pin = (StrtNum(var__main_to2) - StrtNum(highCut)).ToString(cul);
+split = "20";
 // The split threshold drops from 20 to 12 when the pc entry for var__main_zz is "2". At or above
 // the threshold, the top stack is split into two halves, with the floor in row 1. Example: 15
 // splits into 7 and 8.
 if (LCompareEqual(StrtText(var__main_pc[(int)StrtNum(var__main_zz)]), "2")) {
-bp = "12";
+split = "12";
 }
-if (!(StrtNum(ab) < StrtNum(bp))) {
-br = Math.Floor(StrtNum(ab) / 2d).ToString(cul);
-bs = (StrtNum(ab) - StrtNum(br)).ToString(cul);
-StrtCell(1, "top ", br);
-StrtCell(2, "top ", bs);
+if (!(StrtNum(pin) < StrtNum(split))) {
+lower = Math.Floor(StrtNum(pin) / 2d).ToString(cul);
+upper = (StrtNum(pin) - StrtNum(lower)).ToString(cul);
+StrtCell(1, "top ", lower);
+StrtCell(2, "top ", upper);
 }
 else {
-bs = "-";
-StrtCell(1, "top ", bs);
-StrtCell(2, "top ", ab);
+StrtCell(1, "top ", "-");
+StrtCell(2, "top ", pin);
 }
 break;
 case "66":
-switch (m == "" ? "0" : m) {
+switch (highCut == "" ? "0" : highCut) {
 case "0": case "1": case "2": case "3": case "4":
-am = " C";
+pin = " C";
 break;
 default:
-am = " A";
+pin = " A";
 break;
 }
-StrtCell(1, "top ", am);
+StrtCell(1, "top ", pin);
 break;
 case "67":
-// For m above 9, ar keeps its previous value, because the inner switch has no default.
-if (b == "1" || b == "5" || b == "6" || b == "7") {
-ar = "-";
-StrtCell(2, "con ", ar);
-switch (m == "" ? "0" : m) {
+// For highCut above 9, pin keeps its "-", because the inner switch has no default.
+if (chamber == "1" || chamber == "5" || chamber == "6" || chamber == "7") {
+pin = "-";
+StrtCell(2, "con ", pin);
+switch (highCut == "" ? "0" : highCut) {
 case "0": case "1": case "2": case "3": case "4":
-ar = "C";
+pin = "C";
 break;
 case "5": case "6": case "7": case "8": case "9":
-ar = "B";
+pin = "B";
 break;
 }
-StrtCell(1, "top ", ar);
+StrtCell(1, "top ", pin);
 }
 else {
-StrtOffsetRows(k, m);
+StrtOffsetRows(k, highCut);
 }
 break;
 case "86":
-if (b == "3" || b == "4") {
-// Chambers 3 and 4 get con = ct + 8 - m and top = 20 - (con + m). Example: ct 5 and m 4 give con 9
-// and top 7. The other chambers get top = 15 - m.
-ar = (StrtNumOrZero(var__main_ct[k]) + 8d - StrtNum(m)).ToString(cul);
-StrtCell(2, "con ", ar);
-bj = (20d - (StrtNum(ar) + StrtNum(m))).ToString(cul);
-StrtCell(1, "top ", bj);
+if (chamber == "3" || chamber == "4") {
+// Chambers 3 and 4 get con = ct + 8 - highCut and top = 20 - (con + highCut). Example: ct 5 and
+// highCut 4 give con 9 and top 7. The other chambers get top = 15 - highCut.
+pin = (StrtNumOrZero(var__main_ct[k]) + 8d - StrtNum(highCut)).ToString(cul);
+StrtCell(2, "con ", pin);
+StrtCell(1, "top ", (20d - (StrtNum(pin) + StrtNum(highCut))).ToString(cul));
 }
 else {
-ar = "-";
-StrtCell(2, "con ", ar);
-ar = (15d - StrtNum(m)).ToString(cul);
-StrtCell(1, "top ", ar);
+StrtCell(2, "con ", "-");
+StrtCell(1, "top ", (15d - StrtNum(highCut)).ToString(cul));
 }
 break;
 case "88":
-switch (m == "" ? "0" : m) {
+switch (highCut == "" ? "0" : highCut) {
 case "0": case "1": case "2": case "3":
-am = "T1";
+pin = "T1";
 break;
 case "4": case "5": case "6":
-am = "T2";
+pin = "T2";
 break;
 default:
-am = "T3";
+pin = "T3";
 break;
 }
-StrtCell(1, "top ", am);
+StrtCell(1, "top ", pin);
 break;
 case "97": case "98":
-switch (m == "" ? "0" : m) {
+switch (highCut == "" ? "0" : highCut) {
 case "0": case "1": case "2":
-am = "T1";
+pin = "T1";
 break;
 case "3": case "4": case "5":
-am = "T2";
+pin = "T2";
 break;
 case "6": case "7": case "8":
-am = "T3";
+pin = "T3";
 break;
 default:
-am = "T4";
+pin = "T4";
 break;
 }
-StrtCell(1, "top ", am);
+StrtCell(1, "top ", pin);
 break;
 default:
-// Example with to1 10 and to2 23: ct 5 and m 6 give con 9, then top 23 - (9 + 6) = 8.
-string ap = (StrtNumOrZero(var__main_ct[k]) + StrtNum(var__main_to1)).ToString(cul);
-ar = (StrtNum(ap) - StrtNum(m)).ToString(cul);
-StrtCell(2, "con ", ar);
-string au = (StrtNum(var__main_to2) - (StrtNum(ar) + StrtNum(m))).ToString(cul);
-StrtCell(1, "top ", au);
+// Example with to1 10 and to2 23: ct 5 and highCut 6 give con 9, then top 23 - (9 + 6) = 8.
+pin = (StrtNumOrZero(var__main_ct[k]) + StrtNum(var__main_to1)).ToString(cul);
+pin = (StrtNum(pin) - StrtNum(highCut)).ToString(cul);
+StrtCell(2, "con ", pin);
+StrtCell(1, "top ", (StrtNum(var__main_to2) - (StrtNum(pin) + StrtNum(highCut))).ToString(cul));
 break;
 }
-} while (StrtNum(b) < StrtNum(var__main_nl));
+} while (StrtNum(chamber) < StrtNum(var__main_nl));
 __main_menu3.Enabled = bool.Parse("true".ToLower());
 var__main_de4[1] = var__main_h1 + "TMK: " + var__main_mkk + var__main_h2;
 var__main_rw0[z] = this.Other.SubString(var__main_vid, 0, 6);
 var__main_dwo[z] = this.Other.SubString(var__main_vid, 0, 6);
-b = "1";
-jq = StrtNum(var__main_nl);
 // Builds the key-code row, with the cut digits separated by the h2 text in one version and by nine
 // characters of vid padding in the other.
-for (double i = StrtNum(b); i <= jq; i++) {
+for (double i = 1d; i <= StrtNum(var__main_nl); i++) {
 int k = (int)i;
 var__main_rw0[z] = StrtText(var__main_rw0[z]) + StrtText(var__main_ck[k]) + var__main_h2;
 var__main_dwo[z] = StrtText(var__main_dwo[z]) + StrtText(var__main_ck[k]) + this.Other.SubString(var__main_vid, 0, 9);
@@ -371,9 +340,7 @@ StrtShow("textbox9", __main_textbox9, StrtText(var__main_dw3[z]));
 StrtShow("textbox10", __main_textbox10, StrtText(var__main_dw4[z]));
 }
 var__main_dp0[z] = var__main_h0;
-b = "1";
-jw = StrtNum(var__main_tq);
-for (double i = StrtNum(b); i <= jw; i++) {
+for (double i = 1d; i <= StrtNum(var__main_tq); i++) {
 var__main_dp0[z] = StrtText(var__main_dp0[z]) + StrtText(var__main_tp[(int)i]) + var__main_h4;
 }
 if (var__main_typ == "1") {
@@ -412,9 +379,7 @@ StrtSplitPins(z, "CON/TOP PINS ");
 }
 }
 var__main_de1[z] = var__main_h1 + "      DEPTHS ";
-b = "1";
-kw = StrtNum(var__main_tq);
-for (double i = StrtNum(b); i <= kw; i++) {
+for (double i = 1d; i <= StrtNum(var__main_tq); i++) {
 var__main_de1[z] = StrtText(var__main_de1[z]) + StrtText(var__main_tn[(int)i]) + var__main_h3;
 }
 var__main_de2[z] = var__main_h1 + "     SPACING ";
@@ -423,9 +388,7 @@ var__main_de2[z] = var__main_h1 + "     SPACING ";
 if (LCompareEqual(StrtText(var__main_tp[1]), "0")) {
 var__main_de2[z] = StrtText(var__main_de2[z]) + this.Other.SubString(var__main_vid, 0, 6);
 }
-b = "1";
-ky = StrtNum(var__main_ts);
-for (double i = StrtNum(b); i <= ky; i++) {
+for (double i = 1d; i <= StrtNum(var__main_ts); i++) {
 var__main_de2[z] = StrtText(var__main_de2[z]) + StrtText(var__main_sn[(int)i]) + var__main_h3;
 }
 var__main_de3[z] = var__main_h1 + "HPC/ILCO Card#: " + var__main_hpc + var__main_h4;
@@ -459,9 +422,8 @@ StrtShow("txtbx11", __main_txtbx11, StrtText(var__main_dwo[2]));
 StrtShow("txtbx16", __main_txtbx16, StrtText(var__main_dwo[3]));
 StrtShow("txtbx21", __main_txtbx21, StrtText(var__main_dwo[4]));
 // Centres the series name in 30 characters. Example: a 10-character name gets a padding of 10.
-a = (30d - StrtText(var__main_na[(int)StrtNum(var__main_zq)]).Length).ToString(cul);
-a = Math.Floor(StrtNum(a) / 2d).ToString(cul);
-StrtShow("textbox50", __main_textbox50, this.Other.SubString(var__main_vid, 0, (int)StrtNum(a)) + StrtText(var__main_na[(int)StrtNum(var__main_zq)]));
+int pad = (int)Math.Floor((30d - StrtText(var__main_na[(int)StrtNum(var__main_zq)]).Length) / 2d);
+StrtShow("textbox50", __main_textbox50, this.Other.SubString(var__main_vid, 0, pad) + StrtText(var__main_na[(int)StrtNum(var__main_zq)]));
 if (StrtIn(var__main_zq, StrtUpperRowCodes)) {
 StrtShow("txtbx3", __main_txtbx3, StrtText(var__main_dw1[0]));
 StrtShow("txtbx8", __main_txtbx8, StrtText(var__main_dw1[1]));
@@ -554,7 +516,7 @@ return "";
             return Array.IndexOf(codes, value) >= 0;
         }
 
-        private int StrtZ()
+        private int StrtSlot()
         {
             return (int)StrtNum(var__main_z1);
         }
@@ -604,7 +566,7 @@ return "";
                     dw = var__main_dw4;
                     break;
             }
-            int z = StrtZ();
+            int z = StrtSlot();
             // Pads each cell to 12 characters in the narrow table and to d4 characters in the wide
             // table, closing it with a box bar. A cell longer than the width gives a negative pad
             // length.
@@ -612,15 +574,15 @@ return "";
             dw[z] = StrtText(dw[z]) + cellWide + this.Other.SubString(var__main_vid, 0, (int)(StrtNum(var__main_d4) - cellWide.Length)) + "│";
         }
 
-        private void StrtOffsetRows(int k, string m)
+        private void StrtOffsetRows(int k, string highCut)
         {
-            // Signed control offset ct - m, with an explicit "+" for positive values. Example: ct
-            // 7 and m 4 give "+3".
-            string ar = (StrtNumOrZero(var__main_ct[k]) - StrtNum(m)).ToString(cul);
-            if (StrtNum(ar) > 0d) {
-                ar = "+" + ar;
+            // Signed control offset ct - highCut, with an explicit "+" for positive values.
+            // Example: ct 7 and highCut 4 give "+3".
+            string con = (StrtNumOrZero(var__main_ct[k]) - StrtNum(highCut)).ToString(cul);
+            if (StrtNum(con) > 0d) {
+                con = "+" + con;
             }
-            StrtCell(2, "con ", ar);
+            StrtCell(2, "con ", con);
             StrtCell(1, "top ", StrtText(var__main_ct[k]));
         }
 
