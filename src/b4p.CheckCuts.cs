@@ -5,33 +5,26 @@ namespace Telnorel
     public partial class b4p
     {
         private string __main_cnnt(){
-            string charIndex = "";
-            string keyText = "";
             string bddRow = "";
             string tanText = "";
             string radText = "";
             string ipSevenScaled = "";
             string ipSeven = "";
             string quotient = "";
-            string position = "";
             string keyRow = "";
             string ipSix = "";
-            double lastFirst = default(double), counterFirst = default(double), lastMkk = default(double), counterMkk = default(double), lastKey = default(double), counterKey = default(double);
-            double lastCtt = default(double), counterCtt = default(double);
+            double pins;
             bool checkCtt;
             try { 
-                charIndex = "1";
-                lastFirst = var__main_nl == "" ? 0 : double.Parse( var__main_nl, cul );
-                counterFirst = charIndex == "" ? 0 : double.Parse( charIndex, cul );
+                pins = var__main_nl == "" ? 0 : double.Parse( var__main_nl, cul );
                 // Positions run from 1 to nl inclusive. SubString is given position - 1 because it
                 // counts from 0.
-                while( counterFirst <= lastFirst ){
-                    keyText = var__main_kc[ (int)(var__main_z1 == "" ? 0 : double.Parse( var__main_z1, cul ) )];
+                for( int position = 1; position <= pins; position++ ){
+                    keyRow = var__main_kc[ (int)(var__main_z1 == "" ? 0 : double.Parse( var__main_z1, cul ) )];
                     // Each character of key row z1 is copied into ck at its 1-based position, and
                     // vn is set to "1" at that position.
-                    var__main_ck[ (int)(charIndex == "" ? 0 : double.Parse( charIndex, cul ) )] = Other.SubString( keyText ?? "", (int)((charIndex == "" ? 0 : double.Parse( charIndex, cul ))-1), 1 );
-                    var__main_vn[ (int)(charIndex == "" ? 0 : double.Parse( charIndex, cul ) )] = "1";
-                    counterFirst = counterFirst + 1; charIndex = counterFirst.ToString(cul );
+                    var__main_ck[ position ] = Other.SubString( keyRow ?? "", position - 1, 1 );
+                    var__main_vn[ position ] = "1";
                 }
                 __main_label1.Visible = bool.Parse("false".ToLower(cul));
                 __main_radiobtn1.Visible = bool.Parse("false".ToLower(cul));
@@ -79,30 +72,22 @@ namespace Telnorel
                 // factor, mcc is 3. An empty or null ip entry counts as 0.
                 var__main_mcc = Math.Floor(((quotient == "" ? 0 : double.Parse( quotient, cul ))/(ipSevenScaled == "" ? 0 : double.Parse( ipSevenScaled, cul )))).ToString(cul);
                 var__main_er1 = "1";
-                position = "1";
-                lastMkk = var__main_nl == "" ? 0 : double.Parse( var__main_nl, cul );
-                counterMkk = position == "" ? 0 : double.Parse( position, cul );
                 // Each character of mkk must appear in dpth, otherwise the result becomes "2".
-                while( counterMkk <= lastMkk ){
-                    var__main_er2 = Other.SubString( var__main_mkk, (int)((position == "" ? 0 : double.Parse( position, cul ))-1), 1 );
+                for( int position = 1; position <= pins; position++ ){
+                    var__main_er2 = Other.SubString( var__main_mkk, position - 1, 1 );
                     var__main_er3 = (var__main_dpth.IndexOf(var__main_er2, 0)).ToString(cul);
                     if( LCompareEqual(var__main_er3 , (-1).ToString(cul) ) ){
                         var__main_er1 = "2";
                     }
-                    counterMkk = counterMkk + 1; position = counterMkk.ToString(cul );
                 }
-                position = "1";
-                lastKey = var__main_nl == "" ? 0 : double.Parse( var__main_nl, cul );
-                counterKey = position == "" ? 0 : double.Parse( position, cul );
                 // The same check runs on key row z1 and gives "3" when a character is not found.
-                while( counterKey <= lastKey ){
+                for( int position = 1; position <= pins; position++ ){
                     keyRow = var__main_kc[ (int)(var__main_z1 == "" ? 0 : double.Parse( var__main_z1, cul ) )];
-                    var__main_er2 = Other.SubString( keyRow ?? "", (int)((position == "" ? 0 : double.Parse( position, cul ))-1), 1 );
+                    var__main_er2 = Other.SubString( keyRow ?? "", position - 1, 1 );
                     var__main_er3 = (var__main_dpth.IndexOf(var__main_er2, 0)).ToString(cul);
                     if( LCompareEqual(var__main_er3 , (-1).ToString(cul) ) ){
                         var__main_er1 = "3";
                     }
-                    counterKey = counterKey + 1; position = counterKey.ToString(cul );
                 }
                 checkCtt = false;
                 // Only the listed codes turn on the ctt check.
@@ -112,16 +97,12 @@ namespace Telnorel
                         break;
                 }
                 if( checkCtt ){
-                    position = "1";
-                    lastCtt = var__main_nl == "" ? 0 : double.Parse( var__main_nl, cul );
-                    counterCtt = position == "" ? 0 : double.Parse( position, cul );
-                    while( counterCtt <= lastCtt ){
-                        var__main_er2 = Other.SubString( var__main_ctt, (int)((position == "" ? 0 : double.Parse( position, cul ))-1), 1 );
+                    for( int position = 1; position <= pins; position++ ){
+                        var__main_er2 = Other.SubString( var__main_ctt, position - 1, 1 );
                         var__main_er3 = (var__main_dpth.IndexOf(var__main_er2, 0)).ToString(cul);
                         if( LCompareEqual(var__main_er3 , (-1).ToString(cul) ) ){
                             var__main_er1 = "4";
                         }
-                        counterCtt = counterCtt + 1; position = counterCtt.ToString(cul );
                     }
                 }
                 // Later checks overwrite er1, so the order of the loops sets priority: a bad ctt
